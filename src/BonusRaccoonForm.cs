@@ -1,6 +1,5 @@
 using UnityEngine;
 using TMPro;
-using DG.Tweening;
 using System;
 
 public  class BonusRaccoonForm : Form {

@@ -234,7 +234,7 @@ public abstract class DisplayElement : MonoBehaviour, IElement, IMoveable
 		tractor.AddStation(target2);
 	}
 
-	public void MoveToGamePosition(bool prolongMoveOnNextFrame)
+	public void MoveToGamePosition(bool prolongMoveOnNextFrame = false)
 	{
 		MoveToFloatPosition(TargetToPosition(), prolongMoveOnNextFrame);
 	}

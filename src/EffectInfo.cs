@@ -35,7 +35,7 @@ public class EffectInfo {
 	/// <summary>
 	/// Maps start to UpperValue and end to LowerValue, so "upper" is not always the larger value.
 	/// </summary>
-	public static EffectInfo FadeEffectInfo (float transitionSpeed, float startValue, float endValue, Transform applyTo)
+	public static EffectInfo FadeEffectInfo (float transitionSpeed, float startValue, float endValue, Transform applyTo = null)
 	{
 		EffectInfo info = new EffectInfo(transitionSpeed, startValue, endValue, applyTo);
 		return info;

@@ -231,7 +231,7 @@ public class GameController : MonoBehaviour
         playerForm.EndIntro(gameRules.Moves, true);
         // A test victory reports fixed progress and two stars instead of the real results.
         var progress = fakeVictory ? 100500 : gameRules.ProgressInInt;
-        var stars = fakeVictory ? 2 : gameRules.GetStars();
+        var stars = fakeVictory ? 2 : gameRules.GetStars(true);
         LevelsController.I.OnVictory(stars, progress, CurrLevel);
 
         GuiManager.Instance.TryShowPromoOrMessagesOnVictory();
@@ -510,14 +510,14 @@ public class GameController : MonoBehaviour
         // draws above the other; both are restored when the bounce ends.
         el1.Acceleration = el2.Acceleration = 6;
         el1.SetLayer(Layer.Shell);
-        el1.MoveToFloatPosition(pos2, endMoveEvent: false);
-        el2.MoveToFloatPosition(pos1, endMoveEvent: false);
+        el1.MoveToFloatPosition(pos2, prolongMoveOnNextFrame: false);
+        el2.MoveToFloatPosition(pos1, prolongMoveOnNextFrame: false);
         el1.OnElementFinishMove = dummy =>
         {
             el1.Velocity = 0;
             el2.Velocity = 0;
-            el1.MoveToGamePosition(endMoveEvent: false);
-            el2.MoveToGamePosition(endMoveEvent: false);
+            el1.MoveToGamePosition(prolongMoveOnNextFrame: false);
+            el2.MoveToGamePosition(prolongMoveOnNextFrame: false);
             // The handler replaces itself for the return leg; the last handler clears it so later
             // moves of this fruit do not replay the bounce.
             el1.OnElementFinishMove = dummy1 =>
@@ -539,7 +539,7 @@ public class GameController : MonoBehaviour
     public void StartDestroyPhase(Combination combination = null)
     {
         //сдвигаем мух с сорняков
-        gameField.ApplyGrassAndMudEffects();
+        gameField.ApplyGrassAndMudEffects(false);
         
         GameState = GameState.DestroyPhase;
         List<Match> matches;

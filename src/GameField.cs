@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Assets.Scripts.Interfaces;
 using UnityEngine;
-using UnityEngine.UI;
 using Random = UnityEngine.Random;
 
 

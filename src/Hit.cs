@@ -59,7 +59,7 @@ public class Hit
     }
 
   
-    public Hit(HitType type, GamePosition pos, float delay, bool local, bool multiple) {
+    public Hit(HitType type, GamePosition pos, float delay, bool local, bool multiple = false) {
         Type = type;
         LocalPosition = local;
         Delay = delay;

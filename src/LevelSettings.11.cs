@@ -44,8 +44,8 @@ public partial class LevelSettings
 		// The highlight range from (3,3) to (5,5) contains the target (4,4), so the hint cell sits
 		// inside the highlighted block. Moving the target outside that range separates the pointer
 		// from the highlight.
-		Intros.Add(new IntroData(type: IntroType.Normal, helpStr: LocalizationManager.Instance.GetStringByKey(LocalizationKeys.Intro45), targetPos: new GamePosition(4, 4), highlight: true,
-			highlightPosition: GamePosition.RangeToArray(3, 3, 5, 5), helPos: HelperPosition.Top, arrowDir: new UnityEngine.Vector3(), refPos: new UnityEngine.Vector3()));
+		Intros.Add(new IntroData(introType: IntroType.Normal, message: LocalizationManager.Instance.GetStringByKey(LocalizationKeys.Intro45), pointerTopLeft: new GamePosition(4, 4), pointerIsHorizontal: true,
+			mask: GamePosition.RangeToArray(3, 3, 5, 5), helperPositionEnum: HelperPosition.Top, arbitraryHelperPosition: new UnityEngine.Vector3(), arbitraryHelperPositionQ5: new UnityEngine.Vector3()));
     }
 
     public void Level194()

@@ -4,68 +4,6 @@ using UnityEngine;
 public partial class LevelSettings
 {
 
-    #region bricks
-    /// <summary>
-    /// Values from 100 upward are floor tiles. Element codes use separate numbers so the two
-    /// matrices cannot be confused.
-    /// </summary>
-    public const int pas = 100;
-    public const int act = 101;
-    public const int sth = 102;
-    public const int mud = 103;
-    public const int actF = 106;
-    public const int grsF = 107;
-    public const int mudF = 108;
-    public const int grs = 109;
-    public const int actS = 110;
-    #endregion
-
-    #region elements
-    public const int Rn = 999999;
-    public const int Gr = 11;
-    public const int Bl = 12;
-    public const int Re = 13;
-    public const int Ma = 14;
-    public const int Ye = 15;
-    public const int Or = 16;
-    public const int Gs = 100011;
-    public const int Fl = 30012;
-    public const int Eg1 = 80011;
-    public const int Eg = 80012;
-    public const int Sn2 = 10011;
-    public const int Sn1 = 10012;
-    public const int Ve = 40002;
-    public const int He = 110010;
-    public const int BGr = 120011;
-    public const int BBl = 120012;
-    public const int BRe = 120013;
-    public const int BMa = 120014;
-    public const int BYe = 120015;
-    public const int BOr = 120016;
-    #endregion
-
-    #region Level
-    /// <summary>
-    /// The first index is the row (y) and the second is the column (x). The literal's row count
-    /// must match Height and its column count must match Width.
-    /// </summary>
-    public int[,] BrickMatrix;//Сначала игрек, потом икс без вариантов это чет я просто фигею
-    /// <summary>
-    /// ElementMatrix uses the same [row, column] layout as BrickMatrix, and both literals must have
-    /// identical dimensions.
-    /// </summary>
-    public int[,] ElementMatrix;
-    public int Width;
-    public int Height;
-    public List<VictoryCondition> VictoryConditions;
-    public List<GameRestriction> Restrictions;
-    public int[] SpawnSet;
-    public int[] ChancesOfAppearing;
-    public bool RabbitEnabled;
-    public List<IntroData> Intros;
-    public Dictionary<int, int> MaxCountElementsOnField;
-    #endregion
-
     #region LevelsMapFunctions
     /// <summary>
     /// Each level method only appends to VictoryConditions, Restrictions and Intros and never

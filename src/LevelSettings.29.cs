@@ -23,7 +23,7 @@ public partial class LevelSettings
 
 		// Every level in this file uses the same star thresholds, 150 and 200. A change here
 		// affects only this level.
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		// BrickMatrix is the floor layer and ElementMatrix the piece layer. A cell is read from
 		// both at the same row and column, so the two grids must keep identical shapes.
@@ -66,7 +66,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(10));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -106,7 +106,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(20));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -152,7 +152,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(23));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -199,7 +199,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(20));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -241,7 +241,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Ye));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -283,7 +283,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(29));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -322,7 +322,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Or));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -365,7 +365,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(23));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -404,7 +404,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(17));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -449,11 +449,11 @@ public partial class LevelSettings
 
 		// This level is won by RacoonCondition, not fruit orders. The waitQuant argument is given
 		// by name, so it does not depend on parameter order.
-		VictoryConditions.Add(new RacoonCondition(new int[] { Gr, Ye }, waitQuant: 250));
+		VictoryConditions.Add(new RacoonCondition(new int[] { Gr, Ye }, 250));
 
 		Restrictions.Add(new MovesRestriction(21));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -494,7 +494,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Or));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -533,7 +533,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(26));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -573,7 +573,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Or));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -612,7 +612,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(24));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 
 		BrickMatrix = new int[,]
@@ -654,7 +654,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Ma));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -704,7 +704,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(20));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -746,7 +746,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(Ye));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -786,7 +786,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(17));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 
@@ -823,7 +823,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(25));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		// The trailing comma inside one row of this matrix is legal C# and does not add a column.
 		// Every row still holds 8 entries.
@@ -865,7 +865,7 @@ public partial class LevelSettings
 
 		Restrictions.Add(new MovesRestriction(19));
 
-		DefineStars(level: pas, quant1: 150, quant2: 200);
+		DefineStars(pas, 150, 200);
 
 		BrickMatrix = new int[,]
 		{ 

@@ -2,7 +2,6 @@
 /// LevelSettings represents the attributes for current level such as grid size, fruits and orders generation, restrictions, levelcondition, obstacles etc.
 /// </summary>
 using System.Collections.Generic;
-using Magicbit.Wp8.Facebook;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

@@ -1,6 +1,4 @@
-using CodeControl;
 using UnityEngine;
-using UnityEngine.UI;
 
 public class MapPage : MonoBehaviour
 {

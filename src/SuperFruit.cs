@@ -24,7 +24,7 @@ public class SuperFruit : OnFieldBooster
 
 	public override Color GetAssociatedColor ()
 	{
-		return Color.magenta;
+		return UnityEngine.Color.magenta;
 	}
 
     public override Hit[] HitsOnMatch(Match match)

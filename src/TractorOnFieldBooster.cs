@@ -22,7 +22,7 @@ public class TractorOnFieldBooster : OnFieldBooster
 	}
 	public override Color GetAssociatedColor ()
 	{
-		return Color.blue;
+		return UnityEngine.Color.blue;
 	}
 
 	public override Hit[] HitsOnMatch (Match match)

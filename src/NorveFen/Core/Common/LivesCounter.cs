@@ -76,7 +76,7 @@ public class LivesCounter : MonoBehaviour {
     #region Type management
 
     public static void GiveLives() {
-        var lifesToAdd = timer.TimeExceeded(validateMaxLives: true);
+        var lifesToAdd = timer.TimeExceeded(true);
         if (lifesToAdd <= 0) {
             return;
         }
@@ -94,7 +94,7 @@ public class LivesCounter : MonoBehaviour {
 
     private IEnumerator UpdateLivesTimer() {
         while (true) {
-            var livesToAdd = timer.TimeExceeded(validateMaxLives: true);
+            var livesToAdd = timer.TimeExceeded(true);
             if (livesToAdd > 0) {
                 CurrLives += livesToAdd;
                 PPManager.SetLastEventTime(TimeType.Lives, timer.LastEvent);

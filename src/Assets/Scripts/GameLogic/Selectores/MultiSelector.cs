@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Assets.Scripts.GameplayScreen;
 
 namespace Assets.Scripts.GameLogic.Selectores
 {

@@ -1,0 +1,11 @@
+/// <summary>
+/// Interstitial ad events reported to analytics by name.
+/// </summary>
+public enum AdMobAction
+{
+	InterstitialShown,
+	AdPressed,
+	ClosePressed,
+	BackToGameAfterInterstitial,
+	Error
+}

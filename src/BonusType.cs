@@ -1,0 +1,5 @@
+public enum BonusType
+{
+	None,
+	Vertical
+}

@@ -1,0 +1,5 @@
+public enum BoostersGroupesEnum
+{
+	InGame,
+	OnStart
+}

@@ -1,0 +1,5 @@
+public enum ButtonStyleEnum
+{
+	Simple,
+	TogleButton
+}

@@ -1,0 +1,24 @@
+public enum DailyBonusType
+{
+	Beans50,
+	Beans75,
+	Beans100,
+	Beans125,
+	Beans150,
+	Beans175,
+	Beans200,
+	Beans225,
+	Beans250,
+	Beans275,
+	Beans300,
+	Beans325,
+	Beans350,
+	Beans375,
+	Beans400,
+	Beans425,
+	Beans450,
+	Shovel,
+	TractorAndShovel,
+	RewarderAndTractor,
+	ColorAndRewarder
+}

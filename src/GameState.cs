@@ -1,0 +1,13 @@
+public enum GameState
+{
+	Inactive,
+	Gui,
+	WaitPhase,
+	PlayerPhase,
+	DestroyPhase,
+	BonusesPhase,
+	FallingPhase,
+	PausePhase,
+	TestingPhase,
+	Exit
+}

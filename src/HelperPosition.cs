@@ -1,0 +1,7 @@
+public enum HelperPosition
+{
+	None,
+	Top,
+	Center,
+	Bottom
+}

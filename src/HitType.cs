@@ -1,0 +1,25 @@
+public enum HitType
+{
+	MatchHit,
+	EchoHit,
+	Chpock,
+	Scores,
+	Destroy,
+	Strike,
+	JesusHit,
+	EvolutionHit,
+	Match5Effect,
+	MatchXEffect,
+	BonusExplosion,
+	ExplosionHorizontal,
+	ExplosionVertical,
+	Shovel,
+	Tractor,
+	FrogEaten,
+	SheepKill,
+	SpiderKill,
+	FireflyKill,
+	GrowGrass,
+	GrowHay,
+	GrowSunFlower
+}

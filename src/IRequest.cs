@@ -1,0 +1,6 @@
+public interface IRequest
+{
+	void Send();
+
+	void Accept();
+}

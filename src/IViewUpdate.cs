@@ -1,0 +1,6 @@
+public interface IViewUpdate
+{
+	void UpdateView(int index);
+
+	void Redraw();
+}

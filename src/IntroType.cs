@@ -1,0 +1,6 @@
+public enum IntroType
+{
+	Normal,
+	TapToContinue,
+	TillTheEnd
+}

@@ -1,0 +1,7 @@
+public enum Lang
+{
+	Eng,
+	Fr,
+	Germ,
+	Port
+}

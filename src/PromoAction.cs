@@ -1,0 +1,5 @@
+public enum PromoAction
+{
+	Opened,
+	Closed
+}

@@ -1,0 +1,7 @@
+public enum RequestType
+{
+	None,
+	Lives,
+	UnlockLevelPack,
+	Inbox
+}
