@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Component and UnityEngine.Behaviour.
 using System;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -22,6 +23,13 @@ namespace UnityEngine
 			owner = go;
 			try
 			{
+				// A script with only constructors that take arguments (the game's effects) is made as the engine makes it,
+				// without those arguments: here its first constructor gets default values.
+				if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+				{
+					ConstructorInfo ctor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)[0];
+					return (Component)ctor.Invoke(Array.ConvertAll(ctor.GetParameters(), p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null));
+				}
 				return (Component)Activator.CreateInstance(type, true);
 			}
 			finally
