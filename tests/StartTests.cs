@@ -1,30 +1,13 @@
-using System;
-using System.IO;
-using Host;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The start job: the splash, then the map, through the host's scene, frames and input.</summary>
-public class StartTests : IDisposable
+public class StartTests : HostTest
 {
-	readonly string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".txt");
-	readonly GameHost host = new GameHost();
-
-	static HostSettings Settings(string prefs)
-	{
-		return new HostSettings { PrefsPath = prefs };
-	}
-
-	public void Dispose()
-	{
-		host.Quit();
-		File.Delete(prefs);
-	}
-
 	[Fact]
 	public void SplashThenMapWithLevelOneOpen()
 	{
-		string started = host.Start(Settings(prefs));
+		string started = host.Start(Settings());
 		string splash = host.Run("look");
 		host.Run("wait 7");
 		string map = host.Run("look");
@@ -41,13 +24,13 @@ public class StartTests : IDisposable
 	[Fact]
 	public void TapOnTheSplashShowsTheMapAndProgressLastsToTheNextStart()
 	{
-		host.Start(Settings(prefs));
+		host.Start(Settings());
 		Assert.Equal("tap splash\n", host.Run("tap splash").Replace("\r", ""));
 		Assert.Contains("forms: MapForm", host.Run("look"));
 		PlayerPrefs.SetInt("LastOpenedLevel", 3);
 		host.Quit();
 
-		host.Start(Settings(prefs));
+		host.Start(Settings());
 		host.Run("tap splash");
 		string map = host.Run("look");
 
