@@ -39,7 +39,8 @@ namespace Host
 		};
 
 		/// <summary>The buttons under each form, as "object=Handler" (object defaults to the handler's name) or
-		/// "object=Type.Handler" when the button calls another singleton. Button sends OnClick to its parent.</summary>
+		/// "object=Type.Handler" when the button calls another singleton. Button sends OnClick to its parent.
+		/// A digit ending the object's name is its buttonTag (the pack a shop button buys).</summary>
 		static readonly string[] buttons =
 		{
 			"StartForm: splash=OnClick",
@@ -51,8 +52,8 @@ namespace Host
 			"UnlockForm: btnBuy=OnBuyUnlock btnAskFriendsFB=AskFriendsPressed Close",
 			"SocialForm: ShowInbox buttonAction=DoSocialAction Close",
 			"BuyForm: Buy Close",
-			"BuyCoinsForm: Close",
-			"BuyBeansForm: Close",
+			"BuyCoinsForm: pricesButtons0=Buy pricesButtons1=Buy pricesButtons2=Buy pricesButtons3=Buy pricesButtons4=Buy Close",
+			"BuyBeansForm: beansPack0=BuyBeans beansPack1=BuyBeans beansPack2=BuyBeans beansPack3=BuyBeans beansPack4=BuyBeans Close",
 			"BonusRaccoonForm: Close",
 			"MenuForm: btnFB=FacebookButton btnMusic=MusicSwitch btnSound=SoundSwitch ShowCredits PrivacyPolicy ShowMap ChangeLanguageMenu BackToMenu btnQuit=QuitGame Resume=GuiManager.ResumeMenu English=GuiManager.ChangeToEnglish French=GuiManager.ChangeToFrance German=GuiManager.ChangeToDeutch Portuguese=GuiManager.ChangeToPortu",
 			"CreditsForm: CloseButtonClicked",
@@ -121,6 +122,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// A serialized array is empty, never null, in the engine (LoadingForm is shown without Init).
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{
@@ -182,6 +185,12 @@ namespace Host
 			}
 			AddButtons(holder);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
+			// The billing plug-in's listeners are static: a new scene starts without the last one's, as a new run does.
+			AndroidInAppPurchaseManager.ActionBillingSetupFinished = delegate { };
+			AndroidInAppPurchaseManager.ActionRetrieveProducsFinished = delegate { };
+			AndroidInAppPurchaseManager.ActionProductPurchased = delegate { };
+			AndroidInAppPurchaseManager.ActionProductConsumed = delegate { };
+			AndroidInAppPurchaseManager.TestPurchasesPay = false;
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{
@@ -609,6 +618,10 @@ namespace Host
 			Transform t = FindDeep(frame.transform, objectName) ?? Child(frame.transform, objectName).transform;
 			Button b = t.GetComponent<Button>() ?? t.gameObject.AddComponent<Button>();
 			b.OnClick = handler;
+			if (char.IsDigit(objectName[objectName.Length - 1]))
+			{
+				b.buttonTag = objectName[objectName.Length - 1] - '0';
+			}
 			Set(b, "Parent", target);
 			bool found = false;
 			foreach (MonoBehaviour mb in target.GetComponents<MonoBehaviour>())

@@ -6,11 +6,11 @@ using UnityEngine;
 
 internal class PluginCallbacks : MonoBehaviour
 {
-	private static readonly Queue<Action> queue = new Queue<Action>();
+	private static readonly Queue<KeyValuePair<int, Action>> queue = new Queue<KeyValuePair<int, Action>>();
 	private static PluginCallbacks runner;
 
 	/// <summary>
-	/// Runs the action on the next frame (or a later one if the frame has already started processing).
+	/// Runs the action on the next frame.
 	/// </summary>
 	public static void NextFrame(Action action)
 	{
@@ -20,15 +20,15 @@ internal class PluginCallbacks : MonoBehaviour
 			queue.Clear();
 			runner = new GameObject("PluginCallbacks").AddComponent<PluginCallbacks>();
 		}
-		queue.Enqueue(action);
+		queue.Enqueue(new KeyValuePair<int, Action>(Time.frameCount, action));
 	}
 
 	private void Update()
 	{
-		// Only what was queued before this frame; callbacks queued now run next frame.
-		for (int n = queue.Count; n > 0; n--)
+		// Only what was queued before this frame (a mouse event runs earlier in the same frame); callbacks queued now run next frame.
+		while (queue.Count > 0 && queue.Peek().Key < Time.frameCount)
 		{
-			queue.Dequeue()();
+			queue.Dequeue().Value();
 		}
 	}
 }
