@@ -214,7 +214,7 @@ public class SyncScoresManager : MonoBehaviour
                     wForm.AddField("openedLevel", LevelsController.LastOpenedLevel);
                     wForm.AddField("product", product);
                     wForm.AddField("price", Mathf.Abs(newCoins - oldCoins));
-                    if (product.StartsWith("IAP_FF_CoinsPack"))
+                    if (product.StartsWith("IAP_FF_CoinsPack", System.StringComparison.OrdinalIgnoreCase))
                         wForm.AddField("purchase", 1);
                 }
 
