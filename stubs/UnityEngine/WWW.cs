@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's WWW and WWWForm: a real HTTP POST through HttpClient, in the background. Only hosts
+// Stand-in for the Unity engine's WWW and WWWForm: a real HTTP POST through HttpClient, answered before the next frame. Only hosts
 // named in HostMap are fetched (e.g. the game server's name mapped to the local server stand-in); any other address
 // fails as it would offline.
 using System;
@@ -47,6 +47,8 @@ namespace UnityEngine
 			}
 			Uri mapped = new Uri("http://" + target + uri.PathAndQuery);
 			Post(mapped, new FormUrlEncodedContent(form.fields));
+			// The answer is there by the next frame, however fast the host runs its frames, so that a run repeats.
+			SpinWait.SpinUntil(() => done);
 		}
 
 		async void Post(Uri uri, HttpContent content)
