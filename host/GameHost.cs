@@ -39,6 +39,7 @@ namespace Host
 			exceptionsSeen = 0;
 			Screen.SetResolution(settings.Width, settings.Height, true);
 			PlayerPrefs.FilePath = settings.PrefsPath;
+			WP8ExtraTools.WP8Notifications.ReleaseVersion = settings.Wp8Release;
 			if (settings.DeviceId != null)
 			{
 				SystemInfo.deviceUniqueIdentifier = settings.DeviceId;
@@ -174,6 +175,11 @@ namespace Host
 			Frame();
 			// Read again after the frame, in case the object moved (a map still scrolling into place).
 			Vector3 screen = Camera.main.WorldToScreenPoint(((BoxCollider2D)box).bounds.center);
+			if (screen.x < 0f || screen.y < 0f || screen.x > Screen.width || screen.y > Screen.height)
+			{
+				output.WriteLine("error: " + name + " is off the screen (a map level may need a swipe to scroll it in)");
+				return;
+			}
 			Input.SetMouse(screen, true);
 			Frame();
 			Input.SetMouse(screen, false);
@@ -182,12 +188,14 @@ namespace Host
 			output.WriteLine("tap " + name + where);
 		}
 
-		/// <summary>A drag from one field cell to another: press on the first, move over a few frames, release on the second.</summary>
+		/// <summary>A drag from one field cell to another during a level (press on the first, move over a few frames,
+		/// release on the second); outside a level, a drag between two screen points in pixels (the map scroll).</summary>
 		void Swipe(int x1, int y1, int x2, int y2)
 		{
 			GameField field = GameController.Instance.gameField;
-			Vector3 from = Camera.main.WorldToScreenPoint(field.CalcWorldPosition(new GamePosition(x1, y1), 0f));
-			Vector3 to = Camera.main.WorldToScreenPoint(field.CalcWorldPosition(new GamePosition(x2, y2), 0f));
+			bool inLevel = InLevel();
+			Vector3 from = inLevel ? Camera.main.WorldToScreenPoint(field.CalcWorldPosition(new GamePosition(x1, y1), 0f)) : new Vector3(x1, y1, 0f);
+			Vector3 to = inLevel ? Camera.main.WorldToScreenPoint(field.CalcWorldPosition(new GamePosition(x2, y2), 0f)) : new Vector3(x2, y2, 0f);
 			Input.SetMouse(from, false);
 			Frame();
 			for (int i = 0; i <= 4; i++)
@@ -225,9 +233,9 @@ namespace Host
 					{
 						levels.Add(lb);
 					}
-					else if (!names.Contains(b.name + (b.Enabled ? "" : " (disabled)")))
+					else if (!names.Contains(b.name + (b.Enabled ? "" : " (disabled)") + (b.Checked ? " (checked)" : "")))
 					{
-						names.Add(b.name + (b.Enabled ? "" : " (disabled)"));
+						names.Add(b.name + (b.Enabled ? "" : " (disabled)") + (b.Checked ? " (checked)" : ""));
 					}
 				}
 				if (names.Count > 0)
@@ -239,15 +247,28 @@ namespace Host
 					sb.AppendLine("  levels: " + Levels(levels));
 				}
 			}
+			if (DebugConsole.Instance != null && DebugConsole.Instance.gameObject.activeInHierarchy)
+			{
+				// The debug console's on-screen log, newest line first.
+				string log = DebugConsole.Instance.GetComponent<TextMesh>().text ?? "";
+				sb.AppendLine("debug console: " + string.Join(" / ", log.Split('\n', StringSplitOptions.RemoveEmptyEntries).Take(5)));
+			}
 			sb.AppendLine(string.Format("lives {0}, coins {1}, beans {2}", LivesCounter.CurrLives, CoinsManager.Coins, BeansManager.Beans));
 			GameController game = GameController.Instance;
-			if (game != null && GuiManager.Instance.guiPlayerForm != null && GuiManager.Instance.guiPlayerForm.IsActive && game.gameRules != null)
+			if (InLevel())
 			{
 				sb.AppendLine(string.Format("level {0}, state {1}, moves {2}, moves left {3}, score {4}",
 					game.CurrLevel, game.GameState, game.gameRules.Moves, game.gameRules.MovesLeft(), game.gameRules.ProgressInInt));
 				sb.Append(Grid(game.gameField));
 			}
 			return sb.ToString();
+		}
+
+		/// <summary>A level is being played: the player form is shown.</summary>
+		static bool InLevel()
+		{
+			GameController game = GameController.Instance;
+			return game != null && GuiManager.Instance.guiPlayerForm != null && GuiManager.Instance.guiPlayerForm.IsActive && game.gameRules != null;
 		}
 
 		/// <summary>Level buttons by number, runs of the same state joined: "1: open, 2 stars; 2-13: closed".</summary>

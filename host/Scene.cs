@@ -53,7 +53,8 @@ namespace Host
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: Close",
 			"BuyBeansForm: Close",
-			"BonusRaccoonForm: Close",
+			"BonusRaccoonForm: Close NoBonus=BonusButton Bonus1=BonusButton Bonus2=BonusButton",
+			"PlayerForm: ShowMenu=GuiManager.ShowMenu",
 			"MenuForm: btnFB=FacebookButton btnMusic=MusicSwitch btnSound=SoundSwitch ShowCredits PrivacyPolicy ShowMap ChangeLanguageMenu BackToMenu btnQuit=QuitGame Resume=GuiManager.ResumeMenu English=GuiManager.ChangeToEnglish French=GuiManager.ChangeToFrance German=GuiManager.ChangeToDeutch Portuguese=GuiManager.ChangeToPortu",
 			"CreditsForm: CloseButtonClicked",
 			"RateUsForm: NotNow Rate NoThanks",
@@ -121,6 +122,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// A scene's serialized array is empty, never null: LoadingForm, which GuiManager never inits, shows with it.
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{
@@ -182,6 +185,7 @@ namespace Host
 			}
 			AddButtons(holder);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
+			BuildMenuScene();
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{
@@ -192,6 +196,26 @@ namespace Host
 			{
 				go.SetActive(true);
 			}
+		}
+
+		/// <summary>The scene's settings for the menu and what it leads to: the music and sound switches are toggle
+		/// buttons, the raccoon form's bonus buttons carry their bonus in the tag (NoBonus 0), the map's Daily Bonus label follows the language through a LocalizationListener holding its key,
+		/// the splash's development label has its text, and the promo controller offers the studio's other game.</summary>
+		static void BuildMenuScene()
+		{
+			foreach (string name in new[] { "btnMusic", "btnSound" })
+			{
+				Set(FindDeep(gui.guiMenuForm.transform, name).GetComponent<Button>(), "ButtonStyle", ButtonStyleEnum.TogleButton);
+			}
+			for (int tag = 1; tag <= 2; tag++)
+			{
+				FindDeep(gui.bonusRaccoonForm.transform, "Bonus" + tag).GetComponent<Button>().buttonTag = tag;
+			}
+			LocalizationListener listener = gui.guiMapForm.DailyBonus.gameObject.AddComponent<LocalizationListener>();
+			Set(listener, "_textMesh", gui.guiMapForm.DailyBonus);
+			Set(listener, "_key", LocalizationKeys.DailyBonus);
+			((GameObject)Get(gui.guiStartForm, "developmentBuildLabel")).AddComponent<TextMesh>().text = "development build";
+			Set(singletons[typeof(PromoController)], "promo", new Promo { PromoName = "HappyFarmer", Url = Defines.HappyFarmerUniversalLink });
 		}
 
 		static GameObject Root(string name)

@@ -47,7 +47,7 @@ public class DebugConsole : MonoBehaviour
         }
 
         // Each log goes before the earlier text, so the newest lines appear first.
-        text.text = log + text.text + "\n";
+        text.text = log + "\n" + text.text;
     }
 
     public static void ClearLog()
