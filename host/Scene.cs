@@ -54,7 +54,8 @@ namespace Host
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: pricesButtons0=Buy pricesButtons1=Buy pricesButtons2=Buy pricesButtons3=Buy pricesButtons4=Buy Close",
 			"BuyBeansForm: beansPack0=BuyBeans beansPack1=BuyBeans beansPack2=BuyBeans beansPack3=BuyBeans beansPack4=BuyBeans Close",
-			"BonusRaccoonForm: Close",
+			"BonusRaccoonForm: Close NoBonus=BonusButton Bonus1=BonusButton Bonus2=BonusButton",
+			"PlayerForm: ShowMenu=GuiManager.ShowMenu",
 			"MenuForm: btnFB=FacebookButton btnMusic=MusicSwitch btnSound=SoundSwitch ShowCredits PrivacyPolicy ShowMap ChangeLanguageMenu BackToMenu btnQuit=QuitGame Resume=GuiManager.ResumeMenu English=GuiManager.ChangeToEnglish French=GuiManager.ChangeToFrance German=GuiManager.ChangeToDeutch Portuguese=GuiManager.ChangeToPortu",
 			"CreditsForm: CloseButtonClicked",
 			"RateUsForm: NotNow Rate NoThanks",
@@ -191,6 +192,7 @@ namespace Host
 			AndroidInAppPurchaseManager.ActionProductPurchased = delegate { };
 			AndroidInAppPurchaseManager.ActionProductConsumed = delegate { };
 			AndroidInAppPurchaseManager.TestPurchasesPay = false;
+			BuildMenuScene();
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{
@@ -201,6 +203,26 @@ namespace Host
 			{
 				go.SetActive(true);
 			}
+		}
+
+		/// <summary>The scene's settings for the menu and what it leads to: the music and sound switches are toggle
+		/// buttons, the raccoon form's bonus buttons carry their bonus in the tag (NoBonus 0), the map's Daily Bonus label follows the language through a LocalizationListener holding its key,
+		/// the splash's development label has its text, and the promo controller offers the studio's other game.</summary>
+		static void BuildMenuScene()
+		{
+			foreach (string name in new[] { "btnMusic", "btnSound" })
+			{
+				Set(FindDeep(gui.guiMenuForm.transform, name).GetComponent<Button>(), "ButtonStyle", ButtonStyleEnum.TogleButton);
+			}
+			for (int tag = 1; tag <= 2; tag++)
+			{
+				FindDeep(gui.bonusRaccoonForm.transform, "Bonus" + tag).GetComponent<Button>().buttonTag = tag;
+			}
+			LocalizationListener listener = gui.guiMapForm.DailyBonus.gameObject.AddComponent<LocalizationListener>();
+			Set(listener, "_textMesh", gui.guiMapForm.DailyBonus);
+			Set(listener, "_key", LocalizationKeys.DailyBonus);
+			((GameObject)Get(gui.guiStartForm, "developmentBuildLabel")).AddComponent<TextMesh>().text = "development build";
+			Set(singletons[typeof(PromoController)], "promo", new Promo { PromoName = "HappyFarmer", Url = Defines.HappyFarmerUniversalLink });
 		}
 
 		static GameObject Root(string name)
