@@ -67,7 +67,7 @@ namespace Host
 		/// hides them, as in the scene.</summary>
 		static readonly string[] under =
 		{
-			"LivesGoldPanel: livesTimer>timer",
+			"LivesGoldPanel: livesTimer>timer", "LivesPanel: livesTimer>timer",
 			"WinForm: _labelMoreLevelsComing>labelMoreLevelsComing _nextLevelPack>racoonKey",
 			"MenuForm: btnFB>buttonsHolder btnMusic>buttonsHolder btnSound>buttonsHolder ShowCredits>buttonsHolder PrivacyPolicy>buttonsHolder ShowMap>buttonsHolder ChangeLanguageMenu>buttonsHolder btnQuit>buttonsHolder Resume>buttonsHolder English>buttonsLanguageHolder French>buttonsLanguageHolder German>buttonsLanguageHolder Portuguese>buttonsLanguageHolder BackToMenu>buttonsLanguageHolder _resume>Resume _language>ChangeLanguageMenu _music>btnMusic _sound>btnSound _levels>ShowMap _quit>btnQuit _credits>ShowCredits _privacy>PrivacyPolicy _back>BackToMenu"
 		};
@@ -118,6 +118,8 @@ namespace Host
 			foreach (var f in forms)
 			{
 				Form form = (Form)Child(gui.transform, f.field).AddComponent(f.type);
+				// A serialized array is empty, never null: LoadingForm gets no Init to fill it.
+				form.frames = new Frame[0];
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
@@ -181,6 +183,8 @@ namespace Host
 				AddButtons(go);
 			}
 			AddButtons(holder);
+			// The lives form's notification switch is a toggle button in the scene.
+			Set(Get(gui.LivesForm, "btnNotifications"), "ButtonStyle", ButtonStyleEnum.TogleButton);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
@@ -340,14 +344,20 @@ namespace Host
 		{
 			GameObject go = Prefab("DailyBonusForm");
 			DailyBonusForm form = go.AddComponent<DailyBonusForm>();
+			// Nothing calls Init on this form; its serialized frames array is empty, never null.
+			form.frames = new Frame[0];
 			form.StartPosition = new Vector3(0f, Hidden, -3f);
 			form.ShownPosition = new Vector3(0f, 0f, -3f);
 			go.transform.localPosition = form.StartPosition;
 			for (int i = 1; i <= 25; i++)
 			{
 				GameObject cell = Child(go.transform, "Cell" + i);
-				form.Cells.Add(cell.AddComponent<DailyBonusCell>());
-				Child(cell.transform, "Collect" + i).AddComponent<Button>().OnClick = "OnCollectClicked";
+				DailyBonusCell bonus = cell.AddComponent<DailyBonusCell>();
+				form.Cells.Add(bonus);
+				GameObject collect = Child(cell.transform, "Collect" + i);
+				collect.AddComponent<Button>().OnClick = "OnCollectClicked";
+				bonus.ButtonText = Child(collect.transform, "ButtonText").AddComponent<TextMeshPro>();
+				cell.AddComponent<DailyBonusCellClips>().collect = collect;
 			}
 			return go;
 		}
@@ -357,7 +367,11 @@ namespace Host
 		{
 			map.gameObject.AddComponent<MapPagesData>();
 			map.LivesCounter = map.gameObject.AddComponent<LivesCounter>();
-			List<LivesGoldPanel> panels = new List<LivesGoldPanel> { Child(map.transform, "livesGoldPanel").AddComponent<LivesGoldPanel>() };
+			// The lives form's panel (lives, time to the next life) is in the map's list too, as the scene holds it.
+			List<LivesGoldPanel> panels = new List<LivesGoldPanel>
+			{
+				Child(map.transform, "livesGoldPanel").AddComponent<LivesGoldPanel>(), Child(gui.LivesForm.transform, "livesPanel").AddComponent<LivesPanel>()
+			};
 			Set(map, "livesGoldPanels", panels);
 			ScrollController scroll = Child(map.transform, "mapScrollController").AddComponent<ScrollController>();
 			scroll.ItemSize = 150f;
