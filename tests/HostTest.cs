@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Host;
 using UnityEngine;
 
@@ -33,6 +35,21 @@ public abstract class HostTest : IDisposable
 			printed.Append(host.Run(command));
 		}
 		return printed.ToString();
+	}
+
+	/// <summary>Runs frames until the player sees the text, for at most 5 s of real time, and returns what they see.
+	/// The server stand-in answers in real time, which frames do not wait for.</summary>
+	protected string LookFor(string text)
+	{
+		Stopwatch watch = Stopwatch.StartNew();
+		string look = host.Look();
+		while (!look.Contains(text) && watch.ElapsedMilliseconds < 5000)
+		{
+			Thread.Sleep(5);
+			host.Run("wait 0.1");
+			look = host.Look();
+		}
+		return look;
 	}
 
 	public virtual void Dispose()
