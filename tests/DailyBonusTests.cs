@@ -11,7 +11,8 @@ public class DailyBonusTests : HostTest
 	{
 		GameServer.ClockOffsetSeconds = day * Day;
 		Run("tap OnDailyBonusClicked");
-		return LookFor("text ComeBack");
+		LookFor("text ComeBack");
+		return Run("wait 1", "look");
 	}
 
 	[Fact]
