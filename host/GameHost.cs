@@ -213,21 +213,25 @@ namespace Host
 			foreach (Form form in shown)
 			{
 				sb.AppendLine(form.GetType().Name + " (" + form.name + ")");
-				foreach (Component text in Texts(form))
+				foreach (Component text in Texts(form).Where(t => IsShown(t.gameObject)))
 				{
 					sb.AppendLine("  text " + text.name + ": " + TextOf(text).Replace("\n", " / "));
 				}
 				List<string> names = new List<string>();
 				List<LevelButton> levels = new List<LevelButton>();
-				foreach (Button b in form.GetComponentsInChildren<Button>())
+				foreach (Button b in form.GetComponentsInChildren<Button>().Where(b => IsShown(b.gameObject)))
 				{
+					// A booster button also says which booster it holds, its count caption and whether it is selected.
+					BoosterButton booster = b as BoosterButton;
+					string name = b.name + (booster != null && booster.Booster != null ? " (" + booster.Booster.Type + " " + booster.Caption + (booster.Checked ? ", selected" : "") + ")" : "")
+						+ (b.Enabled ? "" : " (disabled)");
 					if (b is LevelButton lb)
 					{
 						levels.Add(lb);
 					}
-					else if (!names.Contains(b.name + (b.Enabled ? "" : " (disabled)")))
+					else if (!names.Contains(name))
 					{
-						names.Add(b.name + (b.Enabled ? "" : " (disabled)"));
+						names.Add(name);
 					}
 				}
 				if (names.Count > 0)
@@ -331,11 +335,23 @@ namespace Host
 			return EngineRuntime.AllObjects().Select(go => go.GetComponent<Form>()).Where(f => f != null).ToList();
 		}
 
-		/// <summary>An object is shown when the form it belongs to, if any, is shown.</summary>
+		/// <summary>An object is shown when the form it belongs to, if any, is shown, and so is each frame between them
+		/// (the booster frames of the prepare and player forms).</summary>
 		static bool IsShown(GameObject go)
 		{
-			Form form = OwnerForm(go);
-			return form == null || form.IsActive;
+			for (Transform t = go.transform; t != null; t = t.parent)
+			{
+				Frame frame = t.GetComponent<Frame>();
+				if (frame != null && !frame.IsActive)
+				{
+					return false;
+				}
+				if (frame is Form)
+				{
+					return true;
+				}
+			}
+			return true;
 		}
 
 		static Form OwnerForm(GameObject go)

@@ -60,7 +60,7 @@ namespace Host
 			"PromoForm: TryTheGame NoThanks",
 			"MessageForm: btnOk=OnOk btnCancel=OnCancel",
 			"DailyBonusForm: Close",
-			"BoosterApplyFrame: ButtonOk=OnOk togleTooltip=ToggleTooltip"
+			"BoosterApplyFrame: ButtonOk=OnOk ButtonCancel=OnCancel togleTooltip=ToggleTooltip"
 		};
 
 		/// <summary>Objects that sit under another object of the same owner ("child>parent"), so that hiding the parent
@@ -121,6 +121,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// The engine loads a serialized array the scene leaves empty as an empty array, not null (LoadingForm is never Init).
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{

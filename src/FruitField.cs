@@ -257,11 +257,9 @@ public class FruitField : CustomGameField
                             }
 
                             // Both sides are summed, so A ? A also gives 2: placing A would
-                            // complete three in a row. That kind is dropped and the next draw is
-                            // tried. The last remaining kind is kept anyway.
+                            // complete three in a row. That kind is dropped (the draw removes it
+                            // from set) and the next draw is tried. The last remaining kind is kept anyway.
                             if(set.Count > 1 && (length >= 2 || height >=2)){
-                                int index = set.FindIndex(el => (el % 1000000) == (elCode % 1000000));
-                                Utils.MultipleRemoveAtIndex(set, chances, index);
                                 continue;
                             }
                             
