@@ -62,7 +62,7 @@ namespace Host
 			"PromoForm: TryTheGame NoThanks",
 			"MessageForm: btnOk=OnOk btnCancel=OnCancel",
 			"DailyBonusForm: Close",
-			"BoosterApplyFrame: ButtonOk=OnOk togleTooltip=ToggleTooltip"
+			"BoosterApplyFrame: ButtonOk=OnOk ButtonCancel=OnCancel togleTooltip=ToggleTooltip"
 		};
 
 		/// <summary>Objects that sit under another object of the same owner ("child>parent"), so that hiding the parent
