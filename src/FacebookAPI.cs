@@ -404,6 +404,9 @@ public class FacebookAPI : MonoBehaviour
 			// Assumes a "data" array whose items each have "id" and "name". Friends are matched by
 			// FacebookFriend.Contains equality, so a friend already in the cache is not added a
 			// second time.
+			// Set before the save below, which waits for a friends response, and set even when the
+			// response text is empty.
+			_friendsCollected = true;
 			if (result.Text != string.Empty)
 			{
 				var dict = Facebook.MiniJSON.Json.Deserialize (result.Text) as IDictionary;
@@ -419,9 +422,6 @@ public class FacebookAPI : MonoBehaviour
 				
 				SaveFieldsToPlayerPrefs();
 			}
-			// Set even when the response text is empty, so later calls to SaveFieldsToPlayerPrefs
-			// are allowed.
-			_friendsCollected = true;
             GuiManager.Instance.guiMenuForm.UpdateFBButton();
             StopWaitingForLogin();
 			if (FriendsCollectedCallback != null)
