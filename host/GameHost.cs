@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading;
 using NorveFen.Core.Common;
 using TMPro;
 using UnityEngine;
@@ -36,6 +37,7 @@ namespace Host
 			List<Action> waiting = startedBefore ? ResetGameStatics() : new List<Action>();
 			startedBefore = true;
 			EngineRuntime.Reset();
+			Facebook.FB.Reset();
 			exceptionsSeen = 0;
 			Screen.SetResolution(settings.Width, settings.Height, true);
 			PlayerPrefs.FilePath = settings.PrefsPath;
@@ -43,10 +45,15 @@ namespace Host
 			{
 				SystemInfo.deviceUniqueIdentifier = settings.DeviceId;
 			}
-			if (settings.StartServer)
+			if (settings.ServerPort > 0)
+			{
+				WWW.HostMap["gamesocial.example"] = "127.0.0.1:" + settings.ServerPort;
+			}
+			else if (settings.StartServer)
 			{
 				server = new GameServer();
 				WWW.HostMap["gamesocial.example"] = "127.0.0.1:" + server.Start();
+				Debug.Log("host: game server on " + WWW.HostMap["gamesocial.example"]);
 			}
 			Scene.Build();
 			foreach (Action initializer in waiting)
@@ -128,6 +135,8 @@ namespace Host
 		void Frame()
 		{
 			EngineRuntime.RunFrame(settings.FrameStep);
+			// The game server is local, so its answers arrive before the next frame and runs repeat.
+			SpinWait.SpinUntil(() => WWW.Pending == 0, 10000);
 			ReportExceptions();
 		}
 

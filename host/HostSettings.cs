@@ -6,7 +6,7 @@ namespace Host
 	/// <summary>
 	/// The host's settings. Each comes from a command-line option, else from an environment variable, else a default:
 	/// --prefs PATH (GAME_PREFS), --width W / --height H (GAME_WIDTH / GAME_HEIGHT), --step SECONDS (GAME_STEP),
-	/// --no-server (GAME_SERVER=0), --device ID (GAME_DEVICE).
+	/// --no-server (GAME_SERVER=0), --device ID (GAME_DEVICE), --server-port PORT (GAME_SERVER_PORT).
 	/// </summary>
 	public sealed class HostSettings
 	{
@@ -21,6 +21,8 @@ namespace Host
 		public bool StartServer = true;
 		/// <summary>SystemInfo.deviceUniqueIdentifier; null keeps the engine's own, so two devices are two runs.</summary>
 		public string DeviceId;
+		/// <summary>The port of a game server already running on 127.0.0.1 (another host's) to use instead of starting one; 0 starts one.</summary>
+		public int ServerPort;
 
 		public static HostSettings From(string[] args)
 		{
@@ -31,6 +33,7 @@ namespace Host
 			s.FrameStep = Float(Env("GAME_STEP"), s.FrameStep);
 			s.StartServer = Env("GAME_SERVER") != "0";
 			s.DeviceId = Env("GAME_DEVICE");
+			s.ServerPort = Int(Env("GAME_SERVER_PORT"), s.ServerPort);
 			for (int i = 0; i < args.Length; i++)
 			{
 				string value = i + 1 < args.Length ? args[i + 1] : null;
@@ -42,6 +45,7 @@ namespace Host
 					case "--step": s.FrameStep = Float(value, s.FrameStep); i++; break;
 					case "--device": s.DeviceId = value; i++; break;
 					case "--no-server": s.StartServer = false; break;
+					case "--server-port": s.ServerPort = Int(value, s.ServerPort); i++; break;
 					default: throw new ArgumentException("unknown option " + args[i]);
 				}
 			}

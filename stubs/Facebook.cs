@@ -108,6 +108,13 @@ namespace Facebook
 			AccessToken = string.Empty;
 		}
 
+		/// <summary>Back to the state of a new process (not initialized, logged out), for a host that starts the game again.</summary>
+		public static void Reset()
+		{
+			IsInitialized = false;
+			Logout();
+		}
+
 		/// <summary>
 		/// Answers the Graph paths "me" and "me/friends" from the local user's data, with the fields asked for.
 		/// </summary>

@@ -30,6 +30,11 @@ namespace UnityEngine
 		// Host name -> "127.0.0.1:port". The host fills it when it starts the server stand-in.
 		public static readonly Dictionary<string, string> HostMap = new Dictionary<string, string>();
 
+		static int pending;
+
+		/// <summary>Requests sent and not answered yet (the host waits for them between frames).</summary>
+		public static int Pending { get { return Volatile.Read(ref pending); } }
+
 		readonly CancellationTokenSource cancel = new CancellationTokenSource();
 		volatile bool done;
 		string resultText = string.Empty;
@@ -46,6 +51,7 @@ namespace UnityEngine
 				return;
 			}
 			Uri mapped = new Uri("http://" + target + uri.PathAndQuery);
+			Interlocked.Increment(ref pending);
 			Post(mapped, new FormUrlEncodedContent(form.fields));
 		}
 
@@ -71,6 +77,7 @@ namespace UnityEngine
 				resultError = e is OperationCanceledException ? "Request aborted" : e.Message;
 			}
 			done = true;
+			Interlocked.Decrement(ref pending);
 		}
 
 		public bool isDone { get { return done; } }
