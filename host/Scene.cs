@@ -49,7 +49,7 @@ namespace Host
 			"LossForm: BayOut ReplayLevel Close",
 			"LivesForm: btnBuy=Buy btnAskFriendsFB=AskFriendsPressed btnNotifications=UpdateNotificationButton Close",
 			"UnlockForm: btnBuy=OnBuyUnlock btnAskFriendsFB=AskFriendsPressed Close",
-			"SocialForm: ShowInbox buttonAction=DoSocialAction Close",
+			"SocialForm: ShowInbox buttonAction=DoSocialAction buttonShareOnFB=InviteFriends Close",
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: Close",
 			"BuyBeansForm: Close",
@@ -121,6 +121,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// The engine loads an unset array as empty, not null (LoadingForm is never Init'd, so it keeps this).
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{
