@@ -6,7 +6,8 @@ namespace Host
 	/// <summary>
 	/// The host's settings. Each comes from a command-line option, else from an environment variable, else a default:
 	/// --prefs PATH (GAME_PREFS), --width W / --height H (GAME_WIDTH / GAME_HEIGHT), --step SECONDS (GAME_STEP),
-	/// --no-server (GAME_SERVER=0), --device ID (GAME_DEVICE), --wp8-debug (GAME_WP8_RELEASE=0).
+	/// --no-server (GAME_SERVER=0), --device ID (GAME_DEVICE), --wp8-debug (GAME_WP8_RELEASE=0),
+	/// --server-port PORT (GAME_SERVER_PORT).
 	/// </summary>
 	public sealed class HostSettings
 	{
@@ -23,6 +24,8 @@ namespace Host
 		public string DeviceId;
 		/// <summary>What the WP8ExtraTools stand-in answers to IsReleaseVersion; false turns on the game's debug mode.</summary>
 		public bool Wp8Release = true;
+		/// <summary>The port of a game server already running on 127.0.0.1 (another host's) to use instead of starting one; 0 starts one.</summary>
+		public int ServerPort;
 
 		public static HostSettings From(string[] args)
 		{
@@ -34,6 +37,7 @@ namespace Host
 			s.StartServer = Env("GAME_SERVER") != "0";
 			s.DeviceId = Env("GAME_DEVICE");
 			s.Wp8Release = Env("GAME_WP8_RELEASE") != "0";
+			s.ServerPort = Int(Env("GAME_SERVER_PORT"), s.ServerPort);
 			for (int i = 0; i < args.Length; i++)
 			{
 				string value = i + 1 < args.Length ? args[i + 1] : null;
@@ -46,6 +50,7 @@ namespace Host
 					case "--device": s.DeviceId = value; i++; break;
 					case "--no-server": s.StartServer = false; break;
 					case "--wp8-debug": s.Wp8Release = false; break;
+					case "--server-port": s.ServerPort = Int(value, s.ServerPort); i++; break;
 					default: throw new ArgumentException("unknown option " + args[i]);
 				}
 			}

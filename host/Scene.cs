@@ -50,7 +50,7 @@ namespace Host
 			"LossForm: BayOut ReplayLevel Close",
 			"LivesForm: btnBuy=Buy btnAskFriendsFB=AskFriendsPressed btnNotifications=UpdateNotificationButton Close",
 			"UnlockForm: btnBuy=OnBuyUnlock btnAskFriendsFB=AskFriendsPressed Close",
-			"SocialForm: ShowInbox buttonAction=DoSocialAction Close",
+			"SocialForm: ShowInbox buttonAction=DoSocialAction buttonShareOnFB=InviteFriends Close",
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: pricesButtons0=Buy pricesButtons1=Buy pricesButtons2=Buy pricesButtons3=Buy pricesButtons4=Buy Close",
 			"BuyBeansForm: beansPack0=BuyBeans beansPack1=BuyBeans beansPack2=BuyBeans beansPack3=BuyBeans beansPack4=BuyBeans Close",
