@@ -43,7 +43,11 @@ namespace Host
 			{
 				SystemInfo.deviceUniqueIdentifier = settings.DeviceId;
 			}
-			if (settings.StartServer)
+			if (settings.ServerAddress != null)
+			{
+				WWW.HostMap["gamesocial.example"] = settings.ServerAddress;
+			}
+			else if (settings.StartServer)
 			{
 				server = new GameServer();
 				WWW.HostMap["gamesocial.example"] = "127.0.0.1:" + server.Start();

@@ -19,6 +19,9 @@ namespace Host
 		public float FrameStep = 1f / 30f;
 		/// <summary>Start the game-server stand-in on 127.0.0.1 for gamesocial.example.</summary>
 		public bool StartServer = true;
+		/// <summary>A game server already running ("127.0.0.1:port") to use instead of a new one, so that two players
+		/// (two starts, each with its own prefs and device id) meet on one server. Null: StartServer decides.</summary>
+		public string ServerAddress;
 		/// <summary>SystemInfo.deviceUniqueIdentifier; null keeps the engine's own, so two devices are two runs.</summary>
 		public string DeviceId;
 

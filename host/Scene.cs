@@ -439,6 +439,11 @@ namespace Host
 			{
 				foreach (FieldInfo f in t.GetFields(AllFields))
 				{
+					if (f.FieldType.IsArray && skip.Contains(t.Name + "." + f.Name) && f.GetValue(c) == null)
+					{
+						// The engine gives a serialized array that holds nothing an empty array, never null (Form.frames).
+						f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+					}
 					if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || skip.Contains(t.Name + "." + f.Name)
 						|| (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)))
 					{

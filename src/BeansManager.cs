@@ -91,10 +91,9 @@ public class BeansManager {
     public static int AddBeansForVictory(int stars) {
         // stars outside 0..3 throws an index error.
         var beansGained = beansForStars[stars];
-        // Skips saving and syncing when nothing was earned.
+        // Skips saving when nothing was earned.
         if (beansGained > 0) {
             Beans += beansGained;
-            SyncScoresManager.Instance.Sync();
         }
         return beansGained;
     }

@@ -455,12 +455,13 @@ public class ContactManager : MonoBehaviour
 
     string SerializeMessage(Message msg)
     {
-        return string.Empty;
+        return msg.Serialize();
     }
 
     Message DeserializeMessage(string serializedInboxMessage)
     {
-        return new Message();
+        Message msg = new Message();
+        return msg.TryDeserialize(serializedInboxMessage) ? msg : null;
     }
 }
 

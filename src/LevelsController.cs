@@ -123,6 +123,8 @@ public class LevelsController : MonoBehaviour
 
         // SetLevelData keeps the better result, so a lower score never overwrites stars.
         SetLevelData(level, stars, scores);
+        // Synced once the result is stored, so SendData carries this level's stars and scores.
+        SyncScoresManager.Instance.Sync();
         if (level <= MaxLevel)
         {
             // A pre-gate level opens the next gate rather than the next level; that level is

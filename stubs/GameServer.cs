@@ -148,6 +148,7 @@ public class GameServer
 					}
 				}
 
+				Console.Error.WriteLine("[server] " + path + " " + string.Join("&", form.Where(f => f.Key != "hash").Select(f => f.Key + "=" + f.Value)) + " -> " + reply);
 				byte[] data = Encoding.UTF8.GetBytes(reply);
 				byte[] header = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + (status == 200 ? " OK" : " Not Found") +
 					"\r\nContent-Type: " + (reply.StartsWith("<") ? "text/xml" : "text/plain") + "; charset=utf-8\r\nContent-Length: " + data.Length +

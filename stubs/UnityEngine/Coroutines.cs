@@ -156,7 +156,7 @@ namespace UnityEngine
 			}
 			if (!(c.waitWww is null))
 			{
-				return c.waitWww.isDone;
+				return c.waitWww.WaitDone();
 			}
 			return Time.frameCount >= c.resumeFrame && Time.timeExact >= c.resumeTime - 1e-6;
 		}

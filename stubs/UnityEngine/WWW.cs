@@ -31,6 +31,7 @@ namespace UnityEngine
 		public static readonly Dictionary<string, string> HostMap = new Dictionary<string, string>();
 
 		readonly CancellationTokenSource cancel = new CancellationTokenSource();
+		readonly ManualResetEventSlim finished = new ManualResetEventSlim();
 		volatile bool done;
 		string resultText = string.Empty;
 		string resultError;
@@ -71,9 +72,21 @@ namespace UnityEngine
 				resultError = e is OperationCanceledException ? "Request aborted" : e.Message;
 			}
 			done = true;
+			finished.Set();
 		}
 
 		public bool isDone { get { return done; } }
+
+		// A coroutine waiting on the request gets the reply by its next frame: frames run faster than real time, and
+		// the only server fetched is the local stand-in, so this keeps runs repeatable.
+		internal bool WaitDone()
+		{
+			if (!done)
+			{
+				finished.Wait(client.Timeout);
+			}
+			return done;
+		}
 
 		public string text { get { return done ? resultText : string.Empty; } }
 
