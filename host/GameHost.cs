@@ -136,8 +136,6 @@ namespace Host
 		void Frame()
 		{
 			EngineRuntime.RunFrame(settings.FrameStep);
-			// The game server is local, so its answers arrive before the next frame and runs repeat.
-			SpinWait.SpinUntil(() => WWW.Pending == 0, 10000);
 			ReportExceptions();
 		}
 

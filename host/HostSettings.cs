@@ -24,7 +24,8 @@ namespace Host
 		public string DeviceId;
 		/// <summary>What the WP8ExtraTools stand-in answers to IsReleaseVersion; false turns on the game's debug mode.</summary>
 		public bool Wp8Release = true;
-		/// <summary>The port of a game server already running on 127.0.0.1 (another host's) to use instead of starting one; 0 starts one.</summary>
+		/// <summary>The port of a game server already running on 127.0.0.1 (another host's or a test's) to use instead of
+		/// starting one, so that two players (two starts, each with its own prefs and device id) meet on one server; 0 starts one.</summary>
 		public int ServerPort;
 
 		public static HostSettings From(string[] args)

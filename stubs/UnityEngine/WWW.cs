@@ -30,12 +30,8 @@ namespace UnityEngine
 		// Host name -> "127.0.0.1:port". The host fills it when it starts the server stand-in.
 		public static readonly Dictionary<string, string> HostMap = new Dictionary<string, string>();
 
-		static int pending;
-
-		/// <summary>Requests sent and not answered yet (the host waits for them between frames).</summary>
-		public static int Pending { get { return Volatile.Read(ref pending); } }
-
 		readonly CancellationTokenSource cancel = new CancellationTokenSource();
+		readonly ManualResetEventSlim finished = new ManualResetEventSlim();
 		volatile bool done;
 		string resultText = string.Empty;
 		string resultError;
@@ -51,7 +47,6 @@ namespace UnityEngine
 				return;
 			}
 			Uri mapped = new Uri("http://" + target + uri.PathAndQuery);
-			Interlocked.Increment(ref pending);
 			Post(mapped, new FormUrlEncodedContent(form.fields));
 			// The answer is there by the next frame, however fast the host runs its frames, so that a run repeats.
 			SpinWait.SpinUntil(() => done);
@@ -79,10 +74,20 @@ namespace UnityEngine
 				resultError = e is OperationCanceledException ? "Request aborted" : e.Message;
 			}
 			done = true;
-			Interlocked.Decrement(ref pending);
 		}
 
 		public bool isDone { get { return done; } }
+
+		// A coroutine waiting on the request gets the reply by its next frame: frames run faster than real time, and
+		// the only server fetched is the local stand-in, so this keeps runs repeatable.
+		internal bool WaitDone()
+		{
+			if (!done)
+			{
+				finished.Wait(client.Timeout);
+			}
+			return done;
+		}
 
 		public string text { get { return done ? resultText : string.Empty; } }
 
