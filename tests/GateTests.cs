@@ -34,7 +34,7 @@ public class GateTests : HostTest
 		Assert.Contains("text timerLabel: 2days / 23:59:5", form);
 		Assert.Contains("buttons: btnBuy, btnQuests (disabled), Close", form);
 		Assert.Contains("Gate41 (disabled)", bought);
-		Assert.Contains("Level41 open, 0 stars; Level42-", bought);
+		Assert.Contains("Level27-41 open, 0 stars; Level42-", bought);
 		Assert.Contains("coins 35", bought);
 		Assert.Empty(EngineRuntime.Exceptions);
 	}
@@ -47,7 +47,7 @@ public class GateTests : HostTest
 		string look = host.Look();
 
 		Assert.Contains("text messageLabel: Congratulations! The next level pack is open!", look);
-		Assert.Contains("Level41 open, 0 stars", look);
+		Assert.Contains("Level27-41 open, 0 stars", look);
 		Assert.Contains("coins 50", look);
 	}
 }
