@@ -404,12 +404,12 @@ namespace Host
 				Child(map.transform, "livesGoldPanel").AddComponent<LivesGoldPanel>(), Child(gui.LivesForm.transform, "livesPanel").AddComponent<LivesPanel>()
 			};
 			Set(map, "livesGoldPanels", panels);
-			// The scroll rests at 0 in a holder at the screen's bottom edge (16:9: camera 71.83 / map scale 1.16 = 62), where
-			// its autoLayout would put it: SetAtIndex rests the chosen page's bottom there, and the lowest page kept reaches it.
+			// The scroll rests at 0 in a holder that its autoLayout moves to the screen's bottom edge, keeping as many pages
+			// as the screen's height needs: SetAtIndex rests the chosen page's bottom there.
 			GameObject holder = Child(map.transform, "mapScrollHolder");
-			holder.transform.localPosition = new Vector3(0f, -62f, 0f);
 			ScrollController scroll = Child(holder.transform, "mapScrollController").AddComponent<ScrollController>();
 			scroll.ItemSize = 150f;
+			Set(scroll, "autoLayout", true);
 			Set(scroll, "scrollDirection", new Vector3(0f, 1f, 0f));
 			Set(scroll, "parentForm", map.transform);
 			map.mapScrollController = scroll;
