@@ -121,6 +121,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// The engine loads an array field as empty, never null. LoadingForm is in no list that Init runs over.
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{

@@ -29,11 +29,14 @@ public static class Utils
 
 	/// <summary>
 	/// Removes the same index from a list and from its parallel list of weights, so they stay
-	/// aligned. The weights may be missing or shorter.
+	/// aligned. The weights may be missing or shorter, and an index past the end removes nothing:
+	/// FruitField.PopulateGameTable drops a rejected kind from the set that GetRandomElements is
+	/// still drawing from, and the draw then removes its own index again.
 	/// </summary>
 	public static void MultipleRemoveAtIndex(List<int> set, List<int> chances, int index)
 	{
-		set.RemoveAt(index);
+		if (index < set.Count)
+			set.RemoveAt(index);
 		if (chances != null && index < chances.Count)
 			chances.RemoveAt(index);
 	}
