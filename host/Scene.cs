@@ -387,7 +387,9 @@ namespace Host
 					int k = level - first;
 					LevelButton button = Child(page.transform, "Level" + level).AddComponent<LevelButton>();
 					button.buttonTag = level;
-					float y = -55f + 110f * k / Math.Max(1, last - first);
+					// Within ±45 of the page centre: MapForm scrolls the last opened level to the middle, and a level
+					// higher on its page would pass the scroll's half-page turn and take its own page out of view.
+					float y = -45f + 90f * k / Math.Max(1, last - first);
 					button.transform.localPosition = new Vector3(k % 2 == 0 ? -20f : 0f, y, -1f);
 					Collider(button.gameObject, 8f, 5f);
 					button.starsRenderers = new SpriteRenderer[3];
