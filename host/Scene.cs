@@ -266,6 +266,8 @@ namespace Host
 			for (int i = 0; i < fruits.Length; i++)
 			{
 				prefabsOfFruits[i] = BuildFruit(Prefab(fruits[i]), typeof(DisplayFruit)).transform;
+				// The view's own type, which FruitFactory's pool lookup matches a new instance by.
+				prefabsOfFruits[i].GetComponent<DisplayFruit>().Type = (ElementType)Enum.Parse(typeof(ElementType), fruits[i]);
 			}
 			Set(field, "rabbitSingleton", BuildFruit(Child(go.transform, "Rabbit"), typeof(RabbitElement)).GetComponent<RabbitElement>());
 			field.prefabs = prefabsOfFruits;

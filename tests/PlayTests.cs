@@ -110,6 +110,17 @@ public class PlayTests : HostTest
 	}
 
 	[Fact]
+	public void AFieldIsBuiltWithTheElementsThatHaveViewsOfTheirOwn()
+	{
+		PlayLevel(191);
+		string field = host.Look();
+
+		Assert.Contains("level 191, state PlayerPhase, moves 0", field);
+		Assert.Contains(" 101/110010", field);
+		Assert.Empty(EngineRuntime.Exceptions);
+	}
+
+	[Fact]
 	public void RunningOutOfMovesShowsTheLossFormAndItsWayBackToTheMap()
 	{
 		PlayLevel(3);
