@@ -184,6 +184,15 @@ namespace Host
 			}
 			AddButtons(holder);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
+			// Each InfoForm shows its own two lines (InfoForm.OnShow skips the texts a form lacks).
+			foreach (string text in new[] { "_noPosibleMoves", "_shuffling" })
+			{
+				FindDeep(gui.guiHeroInfoForm.transform, text).gameObject.SetActive(false);
+			}
+			foreach (string text in new[] { "_youWin", "_makeMoreMatches" })
+			{
+				FindDeep(gui.guiShufflingInfoForm.transform, text).gameObject.SetActive(false);
+			}
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{

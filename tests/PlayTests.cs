@@ -238,7 +238,8 @@ public class PlayTests : HostTest
 		string won = PlayOut(false);
 
 		Assert.NotNull(hero);
-		Assert.Contains("Keep matching with your moves left for more stars!", hero);
+		Assert.Contains("You win!", hero);
+		Assert.DoesNotContain("Shuffling...", hero);
 		Assert.True(movesLeft > 0);
 		Assert.Contains("WinForm", won);
 		Assert.Contains("moves left 0", won);
@@ -267,7 +268,8 @@ public class PlayTests : HostTest
 		}
 
 		Assert.NotNull(shuffling);
-		Assert.Contains("Shuffling...", shuffling);
+		Assert.Contains("No possible moves!", shuffling);
+		Assert.DoesNotContain("You win!", shuffling);
 		Assert.Equal(GameState.PlayerPhase, Game.GameState);
 		Assert.NotEmpty(Game.gameField.PossibleMatches);
 		Assert.Equal(movesLeft, Game.gameRules.MovesLeft());
