@@ -53,7 +53,7 @@ namespace Host
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: Close",
 			"BuyBeansForm: Close",
-			"BonusRaccoonForm: Close",
+			"BonusRaccoonForm: NoBonus=BonusButton Bonus1=BonusButton Bonus2=BonusButton Close",
 			"MenuForm: btnFB=FacebookButton btnMusic=MusicSwitch btnSound=SoundSwitch ShowCredits PrivacyPolicy ShowMap ChangeLanguageMenu BackToMenu btnQuit=QuitGame Resume=GuiManager.ResumeMenu English=GuiManager.ChangeToEnglish French=GuiManager.ChangeToFrance German=GuiManager.ChangeToDeutch Portuguese=GuiManager.ChangeToPortu",
 			"CreditsForm: CloseButtonClicked",
 			"RateUsForm: NotNow Rate NoThanks",
@@ -184,6 +184,9 @@ namespace Host
 			}
 			AddButtons(holder);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
+			// BonusRaccoonForm.BonusButton reads the bonus from the button's tag: 0 none, 1 or 2 bought with beans.
+			FindDeep(gui.bonusRaccoonForm.transform, "Bonus1").GetComponent<Button>().buttonTag = 1;
+			FindDeep(gui.bonusRaccoonForm.transform, "Bonus2").GetComponent<Button>().buttonTag = 2;
 			// Each InfoForm shows its own two lines (InfoForm.OnShow skips the texts a form lacks).
 			foreach (string text in new[] { "_noPosibleMoves", "_shuffling" })
 			{

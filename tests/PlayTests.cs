@@ -121,6 +121,20 @@ public class PlayTests : HostTest
 	}
 
 	[Fact]
+	public void AFoxLevelStartsOnceItsBonusIsChosen()
+	{
+		PlayLevel(12);
+		string choice = host.Look();
+		string playing = Run("tap NoBonus", "wait 3", "look");
+
+		Assert.Contains("forms: MapForm, BonusRaccoonForm", choice);
+		Assert.Contains("buttons: NoBonus, Bonus1, Bonus2, Close", choice);
+		Assert.Contains("level 12, state PlayerPhase, moves 0, moves left 19", playing);
+		Assert.Contains("lives 4, coins 50, beans 2250", playing);
+		Assert.Empty(EngineRuntime.Exceptions);
+	}
+
+	[Fact]
 	public void RunningOutOfMovesShowsTheLossFormAndItsWayBackToTheMap()
 	{
 		PlayLevel(3);
