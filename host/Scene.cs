@@ -197,6 +197,15 @@ namespace Host
 			AndroidInAppPurchaseManager.ActionProductConsumed = delegate { };
 			AndroidInAppPurchaseManager.TestPurchasesPay = false;
 			BuildMenuScene();
+			// Each InfoForm shows its own two lines (InfoForm.OnShow skips the texts a form lacks).
+			foreach (string text in new[] { "_noPosibleMoves", "_shuffling" })
+			{
+				FindDeep(gui.guiHeroInfoForm.transform, text).gameObject.SetActive(false);
+			}
+			foreach (string text in new[] { "_youWin", "_makeMoreMatches" })
+			{
+				FindDeep(gui.guiShufflingInfoForm.transform, text).gameObject.SetActive(false);
+			}
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{
@@ -299,6 +308,8 @@ namespace Host
 			for (int i = 0; i < fruits.Length; i++)
 			{
 				prefabsOfFruits[i] = BuildFruit(Prefab(fruits[i]), typeof(DisplayFruit)).transform;
+				// The view's own type, which FruitFactory's pool lookup matches a new instance by.
+				prefabsOfFruits[i].GetComponent<DisplayFruit>().Type = (ElementType)Enum.Parse(typeof(ElementType), fruits[i]);
 			}
 			Set(field, "rabbitSingleton", BuildFruit(Child(go.transform, "Rabbit"), typeof(RabbitElement)).GetComponent<RabbitElement>());
 			field.prefabs = prefabsOfFruits;
