@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -20,15 +19,6 @@ public class BoosterTests : HostTest
 	}
 
 	/// <summary>Runs frames until the condition holds, giving the server stand-in real time to answer.</summary>
-	void WaitUntil(Func<bool> condition)
-	{
-		for (int i = 0; i < 200 && !condition(); i++)
-		{
-			Thread.Sleep(10);
-			host.Run("wait 0.1");
-		}
-	}
-
 	[Fact]
 	public void StartBoosterSelectedOnThePrepareFormIsAppliedOnPlay()
 	{
@@ -65,7 +55,7 @@ public class BoosterTests : HostTest
 	{
 		StartWith(6, ("ExtraMoves", 0));
 		Run("tap Level6", "tap StartBooster0", "tap Buy");
-		WaitUntil(() => CoinsManager.Coins != 50);
+		LookFor("Purchase successful!");
 
 		Assert.Equal(44, CoinsManager.Coins);
 		Assert.Equal(1, PlayerPrefs.GetInt("booster_ExtraMoves"));
@@ -79,15 +69,8 @@ public class BoosterTests : HostTest
 	{
 		StartWith(6, ("ExtraMoves", 0));
 		GameServer.AnswerErrors = true;
-		try
-		{
-			Run("tap Level6", "tap StartBooster0", "tap Buy");
-			WaitUntil(() => host.Look().Contains("Something went wrong"));
-		}
-		finally
-		{
-			GameServer.AnswerErrors = false;
-		}
+		Run("tap Level6", "tap StartBooster0", "tap Buy");
+		LookFor("Something went wrong");
 
 		Assert.Equal(50, CoinsManager.Coins);
 		Assert.Equal(0, PlayerPrefs.GetInt("booster_ExtraMoves"));
@@ -115,7 +98,7 @@ public class BoosterTests : HostTest
 		Assert.Contains("price: 250", host.Look());
 
 		Run("tap Buy");
-		WaitUntil(() => BeansManager.Beans != 2250);
+		LookFor("Purchase successful!");
 
 		Assert.Equal(2000, BeansManager.Beans);
 		Assert.Equal(50, CoinsManager.Coins);

@@ -73,11 +73,4 @@ public class DailyBonusTests : HostTest
 		Assert.Equal(1, PPManager.GetDailyBonusCellState(1));
 		Assert.Contains("beans 2300", host.Look());
 	}
-
-	public override void Dispose()
-	{
-		base.Dispose();
-		GameServer.ClockOffsetSeconds = 0;
-		GameServer.AnswerErrors = false;
-	}
 }

@@ -54,6 +54,8 @@ public abstract class HostTest : IDisposable
 
 	public virtual void Dispose()
 	{
+		GameServer.AnswerErrors = false;
+		GameServer.ClockOffsetSeconds = 0;
 		host.Quit();
 		File.Delete(prefs);
 	}

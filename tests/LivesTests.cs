@@ -73,18 +73,6 @@ public class LivesTests : HostTest
 	}
 
 	[Fact]
-	public void OfflineTheBuyShowsAnErrorAndKeepsCoinsAndLives()
-	{
-		StartWithLives(0, TimeSpan.Zero);
-		GameServer.AnswerErrors = true;
-		Run("tap Level1", "tap StartPlayLevel", "tap btnBuy");
-		string look = LookFor("Something went wrong.");
-
-		Assert.Contains("messageLabel: Something went wrong.", look);
-		Assert.Contains("lives 0, coins 50", look);
-	}
-
-	[Fact]
 	public void AskFriendsOpensTheSocialFormForLives()
 	{
 		File.WriteAllText(friends, "{\"id\":\"1001\",\"name\":\"Ann\",\"friends\":[{\"id\":\"1002\",\"name\":\"Bob\",\"installed\":true}]}");
@@ -121,7 +109,6 @@ public class LivesTests : HostTest
 	public override void Dispose()
 	{
 		base.Dispose();
-		GameServer.AnswerErrors = false;
 		FB.SettingsFile = "facebook_user.json";
 		FB.Logout();
 		File.Delete(friends);

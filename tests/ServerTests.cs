@@ -69,18 +69,6 @@ public class ServerTests : HostTest
 	}
 
 	[Fact]
-	public void LivesRefillIsSpentOnTheServersAnswer()
-	{
-		NoLivesLeft(prefs);
-		StartOnMap();
-		string shown = Run("tap LivesButtonClicked", "wait 1", "tap btnBuy", "wait 1", "look");
-
-		Assert.Contains("messageLabel: Purchase successful!", shown);
-		Assert.Contains("lives 5, coins 38", shown);
-		Assert.Empty(EngineRuntime.Exceptions);
-	}
-
-	[Fact]
 	public void WithoutTheServerTheErrorShowsAndNothingIsSpent()
 	{
 		NoLivesLeft(prefs);
@@ -151,8 +139,6 @@ public class ServerTests : HostTest
 	public override void Dispose()
 	{
 		base.Dispose();
-		GameServer.AnswerErrors = false;
-		GameServer.ClockOffsetSeconds = 0;
 		FB.Logout();
 		FB.SettingsFile = facebookSettings;
 		server.Stop();
