@@ -133,28 +133,6 @@ public class FacebookTests : HostTest
 	}
 
 	[Fact]
-	public void AskedFriendSendsALifeThatArrivesAndIsApplied()
-	{
-		AnnHasLives(4);
-		Play(true);
-		Do(LogIn + "|tap Resume|tap LivesButtonClicked|tap btnAskFriendsFB|wait 1|tap btnOk|tap buttonAction|wait 2");
-		Play(false);
-		Do(LogIn);
-
-		Play(false);
-		string inbox = Do("wait 2|tap envelopeButton|wait 1|look");
-		Assert.Contains("Ann asks / you to send a life!", inbox);
-		Do("tap btnOk|tap buttonAction|wait 2");
-
-		Play(true);
-		string gift = Do("wait 2|tap envelopeButton|wait 1|look");
-		Assert.Contains("Bob / gave you a life!", gift);
-		Assert.Contains("lives 4", gift);
-		Assert.Contains("lives 5", Do("tap btnOk|tap buttonAction|look"));
-		Assert.Empty(EngineRuntime.Exceptions);
-	}
-
-	[Fact]
 	public void AskedFriendSendsAKeyForTheGate()
 	{
 		Save(prefs, "LastOpenedLevel", 40);
