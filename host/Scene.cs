@@ -53,7 +53,7 @@ namespace Host
 			"BuyForm: Buy Close",
 			"BuyCoinsForm: Close",
 			"BuyBeansForm: Close",
-			"BonusRaccoonForm: Close",
+			"BonusRaccoonForm: NoBonus=BonusButton Bonus1=BonusButton Bonus2=BonusButton Close",
 			"MenuForm: btnFB=FacebookButton btnMusic=MusicSwitch btnSound=SoundSwitch ShowCredits PrivacyPolicy ShowMap ChangeLanguageMenu BackToMenu btnQuit=QuitGame Resume=GuiManager.ResumeMenu English=GuiManager.ChangeToEnglish French=GuiManager.ChangeToFrance German=GuiManager.ChangeToDeutch Portuguese=GuiManager.ChangeToPortu",
 			"CreditsForm: CloseButtonClicked",
 			"RateUsForm: NotNow Rate NoThanks",
@@ -182,6 +182,9 @@ namespace Host
 			}
 			AddButtons(holder);
 			FindDeep(gui.guiMenuForm.transform, "buttonsLanguageHolder").gameObject.SetActive(false);
+			// The raccoon form's buttons say by their tag which bonus they buy.
+			FindDeep(gui.bonusRaccoonForm.transform, "Bonus1").GetComponent<Button>().buttonTag = 1;
+			FindDeep(gui.bonusRaccoonForm.transform, "Bonus2").GetComponent<Button>().buttonTag = 2;
 			AndroidInAppPurchaseManager.StoreProducts.Clear();
 			for (int i = 0; i < Defines.coinPackUSDPrices.Length; i++)
 			{
@@ -264,6 +267,8 @@ namespace Host
 			for (int i = 0; i < fruits.Length; i++)
 			{
 				prefabsOfFruits[i] = BuildFruit(Prefab(fruits[i]), typeof(DisplayFruit)).transform;
+				// The factory's pool finds a view by the type set on its prefab.
+				prefabsOfFruits[i].GetComponent<DisplayFruit>().Type = i == 0 ? ElementType.Regular : Enum.Parse<ElementType>(fruits[i]);
 			}
 			Set(field, "rabbitSingleton", BuildFruit(Child(go.transform, "Rabbit"), typeof(RabbitElement)).GetComponent<RabbitElement>());
 			field.prefabs = prefabsOfFruits;

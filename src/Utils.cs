@@ -29,10 +29,13 @@ public static class Utils
 
 	/// <summary>
 	/// Removes the same index from a list and from its parallel list of weights, so they stay
-	/// aligned. The weights may be missing or shorter.
+	/// aligned. The weights may be missing or shorter. An index past the end is ignored: FruitField's
+	/// draw removes a rejected code itself and then its iterator removes the same index again.
 	/// </summary>
 	public static void MultipleRemoveAtIndex(List<int> set, List<int> chances, int index)
 	{
+		if (index < 0 || index >= set.Count)
+			return;
 		set.RemoveAt(index);
 		if (chances != null && index < chances.Count)
 			chances.RemoveAt(index);
