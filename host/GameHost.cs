@@ -276,7 +276,7 @@ namespace Host
 		}
 
 		/// <summary>The field's view (GameField.ViewStart..ViewEnd), top row first: each cell is the brick's type number,
-		/// then the element's code (LogicFruit.Code: dirty, type, value, colour), "." for none.</summary>
+		/// then the element's code (LogicFruit.Code: dirty, type, value, colour), "." for none; a bomb adds ":" and its countdown.</summary>
 		static string Grid(GameField field)
 		{
 			StringBuilder sb = new StringBuilder();
@@ -296,6 +296,10 @@ namespace Host
 					LogicFruit logic = fruit == null ? null : fruit.LogicFruit;
 					string b = brick == null ? "." : ((int)brick.ElementType).ToString();
 					string e = logic == null ? "." : LogicFruit.Code((int)logic.ElementType, (int)logic.Color, logic.Value, logic.Dirty).ToString();
+					if (logic is Bomb bomb)
+					{
+						e += ":" + bomb.TimerValue;
+					}
 					row.Append(string.Format(" {0,9}", b + "/" + e));
 				}
 				sb.AppendLine(row.ToString());

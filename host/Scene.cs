@@ -121,6 +121,8 @@ namespace Host
 				form.ShownPosition = new Vector3(0f, 0f, f.z);
 				form.StartPosition = new Vector3(0f, Hidden, f.z);
 				form.transform.localPosition = form.StartPosition;
+				// A serialized array is never null in the engine: LoadingForm, which no Init fills, shows with no frames.
+				form.frames = new Frame[0];
 				Set(gui, f.field, form);
 				if (f.type != typeof(InfoForm) && f.type != typeof(Form))
 				{
@@ -158,6 +160,11 @@ namespace Host
 			Child(textEffect.transform, "Shadow").AddComponent<TextMesh>();
 			textEffect.AddComponent<TextEffect>();
 			Resources.Register("GUI/TextEffect", textEffect);
+			// A ripe bomb that reaches the order panel bursts there: GameField plays this prefab's animator.
+			GameObject explosion = Prefab("BombExplosion");
+			explosion.AddComponent<Animator>();
+			Set(singletons[typeof(ResourseManager)], "BombExplosion", explosion);
+			Set(singletons[typeof(ResourseManager)], "VegetablesExplosion", Prefab("VegetablesExplosion"));
 			AddBoosterButtons(gui.guiPrepareForm.transform, "StartBooster", BoostersGroupesEnum.OnStart);
 			Child(gui.guiPrepareForm.transform, "stars").AddComponent<StarsManager>();
 			Child(gui.guiWinForm.transform, "stars").AddComponent<StarsManager>();
