@@ -53,6 +53,9 @@ namespace Host
 			{
 				initializer();
 			}
+			// A later start has just run MatchHint's initializer again (it draws a random blink delay); the first start
+			// runs it here too, so that every start draws the same random numbers from the same point.
+			RuntimeHelpers.RunClassConstructor(typeof(GuiManager).Assembly.GetType("Assets.Scripts.GameLogic.MatchHint").TypeHandle);
 			ReportExceptions();
 			Frame();
 			return Flush();
