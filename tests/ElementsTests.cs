@@ -317,6 +317,31 @@ public class AnimalTests : ElementTest
 	}
 
 	[Fact]
+	public void FrogHitBesideItJumpsAway()
+	{
+		Open(402);
+		LogicFruit frog = At(1, 7).LogicFruit;
+		Assert.Equal(ElementType.Frog, frog.ElementType);
+		PlayLine(ColorFF.Magenta, 3, 6, 2, 6, 2, 7, 2, 8);
+		Assert.True(OnField(frog));
+		Assert.NotEqual(new GamePosition(1, 7), frog.Position);
+	}
+
+	[Fact]
+	public void FirefliesFlyOffOnceEveryOneIsOpen()
+	{
+		Open(506);
+		Assert.Equal(2, Where(f => f.ElementType == ElementType.Firefly).Count);
+		// A firefly opens in two steps; once both are open they fly off together.
+		Swipe(2, 4, 3, 4);
+		Assert.Equal(2, Where(f => f.ElementType == ElementType.Firefly).Count);
+		Swipe(4, 3, 5, 3);
+		Swipe(5, 4, 5, 5);
+		Swipe(3, 5, 3, 6);
+		Assert.Empty(Where(f => f.ElementType == ElementType.Firefly));
+	}
+
+	[Fact]
 	public void SpiderHitBesideItHopsToADenseWebAndWebsItsNeighbours()
 	{
 		Open(267);
