@@ -277,6 +277,8 @@ namespace Host
 				// The factory's pool finds a view by the type set on its prefab.
 				prefabsOfFruits[i].GetComponent<DisplayFruit>().Type = i == 0 ? ElementType.Regular : Enum.Parse<ElementType>(fruits[i]);
 			}
+			// The hen's body flaps its wings (and drops feathers) while it flies to the fruit it lays on.
+			prefabsOfFruits[FruitFactory.HenIndex].Find("MovementAnimator/Fruit").gameObject.AddComponent<HenAnimationController>();
 			Set(field, "rabbitSingleton", BuildFruit(Child(go.transform, "Rabbit"), typeof(RabbitElement)).GetComponent<RabbitElement>());
 			field.prefabs = prefabsOfFruits;
 			GameObject brick = Prefab("Brick");

@@ -32,6 +32,17 @@ public abstract class ElementTest : HostTest
 		Run("wait 3");
 	}
 
+	/// <summary>Levels past the map's last (565) have no button: the level is started as the button and Play would.</summary>
+	protected void OpenPastTheMap(int level)
+	{
+		File.WriteAllText(prefs, "i\tBOOL_livesAd\t0\n");
+		host.Start(new HostSettings { PrefsPath = prefs, StartServer = false });
+		Run("tap splash");
+		Game.StartLevel(level);
+		Game.Play();
+		Settle();
+	}
+
 	/// <summary>Swipes until the move counts (a tap-to-continue hint eats the first press), then waits for the player's turn.</summary>
 	protected void Swipe(int x1, int y1, int x2, int y2)
 	{
@@ -250,13 +261,7 @@ public class SeedTests : ElementTest
 	[Fact]
 	public void SunFlowerSeedGrowsASunflower()
 	{
-		// Level 586 is past the map's last level (565), so it is started as the map's level button would.
-		File.WriteAllText(prefs, "i\tBOOL_livesAd\t0\n");
-		host.Start(new HostSettings { PrefsPath = prefs, StartServer = false });
-		Run("tap splash");
-		Game.StartLevel(586);
-		Game.Play();
-		Settle();
+		OpenPastTheMap(586);
 		List<GamePosition> seeds = Where(f => f.ElementType == ElementType.SunFlowerSeed);
 		int flowers = Where(f => f.ElementType == ElementType.Sunflower).Count;
 		Swipe(3, 5, 4, 5);
@@ -339,6 +344,18 @@ public class AnimalTests : ElementTest
 		Swipe(5, 4, 5, 5);
 		Swipe(3, 5, 3, 6);
 		Assert.Empty(Where(f => f.ElementType == ElementType.Firefly));
+	}
+
+	[Fact]
+	public void ShellOpensOnAHitBesideItAndGoesOnTheNext()
+	{
+		OpenPastTheMap(626);
+		LogicFruit shell = At(2, 1).LogicFruit;
+		Assert.Equal(ElementType.Shell, shell.ElementType);
+		PlayLine(ColorFF.Magenta, 3, 3, 3, 2, 1, 2, 2, 2);
+		Assert.True(OnField(shell));
+		PlayLine(ColorFF.Magenta, 3, 3, 3, 2, 1, 2, 2, 2);
+		Assert.False(OnField(shell));
 	}
 
 	[Fact]
