@@ -164,6 +164,11 @@ namespace Host
 			Child(textEffect.transform, "Shadow").AddComponent<TextMesh>();
 			textEffect.AddComponent<TextEffect>();
 			Resources.Register("GUI/TextEffect", textEffect);
+			// A ripe bomb that reaches the order panel bursts there: GameField plays this prefab's animator.
+			GameObject explosion = Prefab("BombExplosion");
+			explosion.AddComponent<Animator>();
+			Set(singletons[typeof(ResourseManager)], "BombExplosion", explosion);
+			Set(singletons[typeof(ResourseManager)], "VegetablesExplosion", Prefab("VegetablesExplosion"));
 			AddBoosterButtons(gui.guiPrepareForm.transform, "StartBooster", BoostersGroupesEnum.OnStart);
 			Child(gui.guiPrepareForm.transform, "stars").AddComponent<StarsManager>();
 			Child(gui.guiWinForm.transform, "stars").AddComponent<StarsManager>();
@@ -311,6 +316,8 @@ namespace Host
 				// The view's own type, which FruitFactory's pool lookup matches a new instance by.
 				prefabsOfFruits[i].GetComponent<DisplayFruit>().Type = (ElementType)Enum.Parse(typeof(ElementType), fruits[i]);
 			}
+			// The hen's body flaps its wings (and drops feathers) while it flies to the fruit it lays on.
+			prefabsOfFruits[FruitFactory.HenIndex].Find("MovementAnimator/Fruit").gameObject.AddComponent<HenAnimationController>();
 			Set(field, "rabbitSingleton", BuildFruit(Child(go.transform, "Rabbit"), typeof(RabbitElement)).GetComponent<RabbitElement>());
 			field.prefabs = prefabsOfFruits;
 			GameObject brick = Prefab("Brick");
