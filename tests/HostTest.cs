@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
-using System.Threading;
 using Host;
 using UnityEngine;
 
@@ -37,15 +35,12 @@ public abstract class HostTest : IDisposable
 		return printed.ToString();
 	}
 
-	/// <summary>Runs frames until the player sees the text, for at most 5 s of real time, and returns what they see.
-	/// The server stand-in answers in real time, which frames do not wait for.</summary>
+	/// <summary>Runs frames until the player sees the text, for at most 5 s of game time, and returns what they see.</summary>
 	protected string LookFor(string text)
 	{
-		Stopwatch watch = Stopwatch.StartNew();
 		string look = host.Look();
-		while (!look.Contains(text) && watch.ElapsedMilliseconds < 5000)
+		for (int i = 0; i < 50 && !look.Contains(text); i++)
 		{
-			Thread.Sleep(5);
 			host.Run("wait 0.1");
 			look = host.Look();
 		}
