@@ -177,8 +177,6 @@ public class FacebookTests : HostTest
 	{
 		base.Dispose();
 		server.Stop();
-		FB.Reset();
-		FB.SettingsFile = "facebook_user.json";
 		File.Delete(annFile);
 		File.Delete(bobFile);
 		File.Delete(bobPrefs);

@@ -51,6 +51,7 @@ public abstract class HostTest : IDisposable
 	{
 		GameServer.AnswerErrors = false;
 		GameServer.ClockOffsetSeconds = 0;
+		Facebook.FB.SettingsFile = "facebook_user.json";
 		host.Quit();
 		File.Delete(prefs);
 	}

@@ -109,8 +109,6 @@ public class LivesTests : HostTest
 	public override void Dispose()
 	{
 		base.Dispose();
-		FB.SettingsFile = "facebook_user.json";
-		FB.Logout();
 		File.Delete(friends);
 	}
 }

@@ -18,7 +18,6 @@ public class ServerTests : HostTest
 	readonly int port;
 	readonly string otherPrefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".txt");
 	readonly string facebookUser = Path.Combine(Path.GetTempPath(), "fb-" + Guid.NewGuid().ToString("N") + ".json");
-	readonly string facebookSettings = FB.SettingsFile;
 
 	public ServerTests()
 	{
@@ -139,8 +138,6 @@ public class ServerTests : HostTest
 	public override void Dispose()
 	{
 		base.Dispose();
-		FB.Logout();
-		FB.SettingsFile = facebookSettings;
 		server.Stop();
 		File.Delete(otherPrefs);
 		File.Delete(facebookUser);
