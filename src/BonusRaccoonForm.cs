@@ -11,6 +11,7 @@ public  class BonusRaccoonForm : Form {
 		// The button tag holds the bonus level: 0 starts without a bonus, 1 or 2 buys that bonus.
 		int bonus = (button as Button).buttonTag;
 		if (bonus == 0) {
+			BeansManager.bonusForEveryMatch = 0;
 			GameController.Instance.Play ();
 		} else {
 			// The cost scales with the bonus, e.g. a price of 30 makes bonus 2 cost 60 beans.

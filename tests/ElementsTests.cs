@@ -408,6 +408,15 @@ public class AnimalTests : ElementTest
 		Assert.True(GuiManager.Instance.guiWinForm.IsActive);
 	}
 
+	[Fact]
+	public void RaccoonPlayWithTheFreeChoiceAddsNoBonusBoughtForAnEarlierPlay()
+	{
+		server = true;
+		Open(12, "tap Bonus1", "wait 2", "tap ShowMenu", "tap ShowMap", "wait 1", "tap Level12", "tap StartPlayLevel", "tap NoBonus");
+		PlayLine(ColorFF.Red, 6, 8, 5, 8, 3, 8, 4, 8);
+		Assert.Equal(3, Game.gameRules.FruitOrdersCondition.Value);
+	}
+
 	static int Count(ElementType brick)
 	{
 		return GamePosition.RangeInclusive(Field.ViewStart, Field.ViewEnd).Count(p => BrickAt(p.x, p.y) == brick);
