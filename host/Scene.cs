@@ -240,7 +240,7 @@ namespace Host
 			Set(listener, "_textMesh", gui.guiMapForm.DailyBonus);
 			Set(listener, "_key", LocalizationKeys.DailyBonus);
 			((GameObject)Get(gui.guiStartForm, "developmentBuildLabel")).AddComponent<TextMesh>().text = "development build";
-			Set(singletons[typeof(PromoController)], "promo", new Promo { PromoName = "HappyFarmer", Url = Defines.HappyFarmerUniversalLink });
+			Set(singletons[typeof(PromoController)], "promo", new Promo { PromoName = "HappyFarmer", Url = Defines.HappyFarmerUniversalLink, Image = Resources.Load<Sprite>("HappyFarmer") });
 		}
 
 		static GameObject Root(string name)

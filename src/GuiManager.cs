@@ -357,6 +357,10 @@ public class GuiManager : MonoBehaviour
 		{
 			ShowFormOnTop(ConnectToFBForm);
 		}
+		else
+		{
+			PromoController.I.ShowPromo();
+		}
 	}
 
     #endregion

@@ -1,5 +1,7 @@
+using UnityEngine;
+
 /// <summary>
-/// Another app that the promo form offers: its name for analytics and the page it opens.
+/// Another app that the promo form offers: its name for analytics, the page it opens and its picture.
 /// </summary>
 [System.Serializable]
 public class Promo
@@ -7,4 +9,6 @@ public class Promo
 	public string PromoName;
 
 	public string Url;
+
+	public Sprite Image;
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Handles the promo form's buttons for the promo the scene sets: reports the choice to
+/// Shows the promo form for the promo the scene sets and handles its buttons: reports the choice to
 /// analytics and opens the promoted app's page.
 /// </summary>
 public class PromoController : MonoBehaviour
@@ -14,6 +14,17 @@ public class PromoController : MonoBehaviour
 	void Awake()
 	{
 		I = this;
+	}
+
+	/// <summary>
+	/// Shows the promo form on top with the promo's picture; with no promo set, nothing shows.
+	/// </summary>
+	public void ShowPromo()
+	{
+		if (promo == null)
+			return;
+		GuiManager.Instance.PromoForm.PromoImageRenderer.sprite = promo.Image;
+		GuiManager.Instance.ShowFormOnTop(GuiManager.Instance.PromoForm);
 	}
 
 	public void ShowPromoPageAndClose()

@@ -157,16 +157,18 @@ public class MenuTests : HostTest
 	}
 
 	[Fact]
-	public void PromoButtonsGoThroughThePromoController()
+	public void PromoShowsOnAWinAndItsButtonsGoThroughThePromoController()
 	{
 		StartOnMapWith();
 		GA.API.Recorded.Clear();
-		// Nothing in the game shows the promo form; the test shows it as the game would.
-		GuiManager.Instance.ShowFormOnTop(GuiManager.Instance.PromoForm);
-		Run("tap TryTheGame");
-		GuiManager.Instance.ShowFormOnTop(GuiManager.Instance.PromoForm);
+		PlayLevel(1);
+		string won = WinWithF8();
+		Run("tap TryTheGame", "tap Close", "wait 1");
+		PlayLevel(2);
+		WinWithF8();
 		Run("tap NoThanks");
 
+		Assert.Contains("forms: PlayerForm, WinForm, PromoForm", won);
 		Assert.Contains("Application.OpenURL " + Defines.HappyFarmerUniversalLink, log.ToString());
 		Assert.Equal(new[] { "Design Banners:Opened:HappyFarmer", "Design Banners:Closed:HappyFarmer" }, GA.API.Recorded.FindAll(e => e.Contains("Banners")));
 		Assert.DoesNotContain("PromoForm", Run("look"));
