@@ -236,7 +236,10 @@ public class FruitField : CustomGameField
                                 int type; int value; bool dirt;
                                 LogicFruit.Decode(el, out type, out value, out value, out dirt);
                                 if(type == 10 || type == 15 || type == 2 || type == 6 || type == 7 || type ==19 || type == 21)
+                                {
                                     Utils.MultipleRemoveAtIndex(set, chances, i);
+                                    i--;
+                                }
                             }
 
                         bool foundbl = false;
