@@ -523,7 +523,7 @@ public partial class LevelSettings
 	public void Level481()
 	{
 		Width=6;
-		Height=5;
+		Height=6;
 		SpawnSet =new[]{Ye,Re,Gr,Bl};
 		VictoryConditions.Add(new FruitOrdersCondition(new[]{180040,503,505}));
 		Restrictions.Add(new MovesRestriction(Ma));
