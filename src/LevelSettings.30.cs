@@ -606,7 +606,7 @@ public partial class LevelSettings
 	public void Level598()
 	{
 		Width = 6;
-		Height = 8;
+		Height = 7;
 
 		// Gs is capped at 2 (line 566), and DirtyChance is 10 here compared with 25 in Level604.
 		SpawnSet = new int[] {Ye, Re, Ma, Gr, Gs, 1000013, 1000014};
