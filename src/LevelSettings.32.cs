@@ -237,7 +237,7 @@ public partial class LevelSettings
 
 	public void Level646()
 	{
-		Width = 8;
+		Width = 7;
 		Height = 8;
 		SpawnSet = new[] {Ye, Re, Gr};
 
