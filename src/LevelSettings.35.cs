@@ -771,7 +771,7 @@ public partial class LevelSettings
         // 5, column 4.
         ElementMatrix = new int[,] {
             {Rn, Rn, Rn, Rn, Rn, Rn, Rn,  Rn},
-            {Rn, Rn, Rn, Rn, Rn, Rn, Rn,  Rn},
+            {Rn, Rn, Sp, Rn, Rn, Rn, Rn,  Rn},
             {Rn, Rn, Rn, Rn, Rn, Rn, Rn,  Rn},
             {Rn, Rn, Rn, Rn, Rn, Rn, Rn,  Rn},
             {Rn, Rn, Rn, Rn, Rn, Rn, Rn,  Rn},
