@@ -672,7 +672,7 @@ public partial class LevelSettings
     }
     public void Level760()
     {
-        Width = 8;
+        Width = 7;
         Height = 8;
         
         // BBl and BMa are in the spawn set, but each is capped at one on the field by the next two
