@@ -326,7 +326,7 @@ public partial class LevelSettings {
 	/// </summary>
 	public void Level775() {
 		Width = 8;
-		Height = 8;
+		Height = 7;
 		SpawnSet = new int[] {Or, Re, Ma, Gr};
 		VictoryConditions.Add(new FruitOrdersCondition(new int[] {2206, 2201, 2204, 2203}));
 		Restrictions.Add(new MovesRestriction(Ma));
