@@ -130,8 +130,8 @@ public partial class LevelSettings
 	
 	public void Level834 ()
 	{
-		Width = 7;
-		Height = 6;
+		Width = 6;
+		Height = 7;
 		SpawnSet = new[] { Ye, Or, Bl, Gr };
 		VictoryConditions.Add (new FruitOrdersCondition (new[] { 20, 40, 1352, 1356 }));
 		Restrictions.Add (new MovesRestriction (17));
@@ -456,7 +456,7 @@ public partial class LevelSettings
 	
 	public void Level846 ()
 	{
-		Width = 8;
+		Width = 7;
 		Height = 8;
 		SpawnSet = new[] { Or, Re, Ma, Gr };
 		VictoryConditions.Add (new FruitOrdersCondition (new[] { 751, 756, 854, 853 }));
