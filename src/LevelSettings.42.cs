@@ -116,8 +116,8 @@ public partial class LevelSettings
     //////////////////////////////////////////////////////////////////////////
     public void Level855()
     {
-        Width = 8;
-        Height = 8;
+        Width = 6;
+        Height = 6;
         SpawnSet = new[]
                        {
                            Ye, Or, Re, Bl, BBl, Fs
@@ -132,7 +132,7 @@ public partial class LevelSettings
         // This level allows 18 moves.
         Restrictions.Add(new MovesRestriction(18));
         DefineStars(pas, 150, 200);
-        // These two matrices are 6 by 6, while Width and Height are set to 8.
+        // These two matrices are 6 by 6, matching Width and Height.
         BrickMatrix = new[,]
         {
         { act, act, act, act, act, act},
