@@ -519,7 +519,8 @@ public partial class LevelSettings
                                  {act, act, actF, act, act, actF, act, act},
                                  {act, act, sth, act, act, sth, act, act}};
 
-        // 1000011 is placed at (1,7) and (6,0), both on act cells.
+        // 1000011 is placed at (1,7) and (6,0). (1,7) is a sth cell, which holds no fruit, so the
+        // field leaves it empty.
         ElementMatrix = new int[,]{{Rn, Rn, Rn, Rn, Rn, Rn, Rn, Rn},
                                    {Rn, Rn, Rn, Rn, Rn, Rn, Rn, 1000011},
                                    {Rn, Rn, Gr, Rn, Rn, Gr, Rn, Rn},
