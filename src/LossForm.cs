@@ -86,6 +86,7 @@ public class LossForm : Form
         if (OnRealLoss != null)
             OnRealLoss();
 
+        Tooltip.text = string.Empty;
         Hide();
         // The game ends before the restart so the restart begins from an ended state.
         GameController.Instance.OnEndOfGame();
