@@ -124,6 +124,7 @@ public class ScrollController : MonoBehaviour
     {
       // Example: a 10-unit area with ItemSize 3 gives ceil(3.33) + 1 = 5 views.
       maxElementOnScreen = (int)Math.Ceiling(_scrollSize / ItemSize) + 1;
+      maxElementOnScreenInitial = maxElementOnScreen;
       transform.parent.position = new Vector3(transform.parent.position.x,transform.parent.position.y - cameraSize * scrollDirection.y,transform.parent.position.z);
       if (cameraSize <= ItemSize / 2.0f)
       {
@@ -146,9 +147,9 @@ public class ScrollController : MonoBehaviour
     var collider = GetComponent<BoxCollider2D>();
     if (collider != null && collider.enabled)
     {
-      // Converts the collider's centre and size into a rect whose corner is the top-left; the
+      // Converts the collider's centre and size into a rect whose corner is the bottom-left; the
       // collider is then destroyed, so it is read only once.
-      var scrollPos = new Vector2(collider.offset.x - collider.size.x/2, collider.offset.y + collider.size.y/2);
+      var scrollPos = new Vector2(collider.offset.x - collider.size.x/2, collider.offset.y - collider.size.y/2);
       var scrollSiz = new Vector2(collider.size.x, collider.size.y);
       scrollZone = new Rect(scrollPos.x, scrollPos.y, scrollSiz.x, scrollSiz.y);
       Destroy(GetComponent<Collider2D>());
