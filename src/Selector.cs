@@ -181,6 +181,7 @@ public abstract class Selector
         if (!IsStarted)
         {
             BeginSelect();
+            BeginUpdate();
         }
         else
         {
