@@ -159,7 +159,12 @@ public class TextEffect : MonoBehaviour
         // at 60 fps, so alpha nears 1 in shrinking steps.
         while (textMesh.color.a < 1)
         {
+            float previousAlpha = textMesh.color.a;
             textMesh.color = Color.Lerp(textMesh.color, fadeInColor, Time.deltaTime * fadeInSpeed);
+            if (textMesh.color.a <= previousAlpha)
+            {
+                textMesh.color = fadeInColor;
+            }
             yield return new WaitForSeconds(Time.deltaTime);
         }
     }
