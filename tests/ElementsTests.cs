@@ -502,11 +502,28 @@ public class AllLevelsTests : HostTest
 	[Fact]
 	public void EveryLevelBuildsItsFieldAndReachesThePlayersTurn()
 	{
+		Assert.Empty(StartEach(Enumerable.Range(1, LevelsController.MaxLevel)));
+	}
+
+	/// <summary>Levels whose width or height disagreed with their matrices (481 on the map, the rest past it) build every row and column of them.</summary>
+	[Fact]
+	public void LevelsBuildEveryRowAndColumnOfTheirMatrices()
+	{
+		Assert.Empty(StartEach(new[] { 481, 598, 646, 760, 775, 834, 846, 855 }, () =>
+		{
+			int[,] bricks = GameRules.Instance.levelSettings.BrickMatrix;
+			return GameController.Instance.gameField.BricksField.GetBrickElement(new GamePosition(bricks.GetLength(1), bricks.GetLength(0))) != null;
+		}));
+	}
+
+	/// <summary>Starts each level through the game's own start of play up to the player's turn, runs the check there, and lists what failed.</summary>
+	private List<string> StartEach(IEnumerable<int> levels, Func<bool> atTurn = null)
+	{
 		host.Start(new HostSettings { PrefsPath = prefs, StartServer = false });
 		host.Run("tap splash");
 		GameController game = GameController.Instance;
 		List<string> failed = new List<string>();
-		for (int level = 1; level <= LevelsController.MaxLevel; level++)
+		foreach (int level in levels)
 		{
 			int before = EngineRuntime.Exceptions.Count;
 			try
@@ -521,6 +538,10 @@ public class AllLevelsTests : HostTest
 				{
 					failed.Add(level + ": still in " + game.GameState);
 				}
+				else if (atTurn != null && !atTurn())
+				{
+					failed.Add(level + ": fails the check at the player's turn");
+				}
 				game.OnEndOfGame();
 			}
 			catch (Exception e)
@@ -532,6 +553,6 @@ public class AllLevelsTests : HostTest
 				failed.Add(level + ": " + EngineRuntime.Exceptions[i]);
 			}
 		}
-		Assert.Empty(failed);
+		return failed;
 	}
 }
