@@ -27,8 +27,8 @@ public abstract class AlphaEffect : Effect {
             applyTo = Info.ApplyTo;
         }
 
-        sprites = (SpriteRenderer[])applyTo.GetComponentsInChildren<SpriteRenderer>();
-        textMeshes = (TextMeshPro[])applyTo.GetComponentsInChildren<TextMeshPro>();
+        sprites = applyTo.GetComponentsInChildren<SpriteRenderer>();
+        textMeshes = applyTo.GetComponentsInChildren<TextMeshPro>();
 
         int count = 0;
         if (sprites != null) count += sprites.Length;

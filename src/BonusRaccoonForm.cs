@@ -9,7 +9,7 @@ public  class BonusRaccoonForm : Form {
 
 	void BonusButton(Button button) {
 		// The button tag holds the bonus level: 0 starts without a bonus, 1 or 2 buys that bonus.
-		int bonus = (button as Button).buttonTag;
+		int bonus = button.buttonTag;
 		if (bonus == 0) {
 			BeansManager.bonusForEveryMatch = 0;
 			GameController.Instance.Play ();

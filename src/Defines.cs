@@ -18,7 +18,7 @@ public class Defines : MonoBehaviour
 
 		// Any of these values differing from its release setting turns on debug mode, showing the
 		// development label and the debug console.
-		if (lifeAddRate != new TimeSpan (0, (int)LevelsOnPackBefore505, 0) ||
+		if (lifeAddRate != new TimeSpan (0, LevelsOnPackBefore505, 0) ||
 			timeForNewLevelset != TimeSpan.FromDays (3f) ||  
 			OpenLevelsForTesting != 0 ||
 			!releaseVersionOfNotifications ||

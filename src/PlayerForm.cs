@@ -86,7 +86,7 @@ public class PlayerForm : FocusedForm
         winMessageInitScale = winMessage.localScale;
 
         // A PulseEffect is added at runtime, so the scene does not need to provide one.
-        pulseEffect = gameObject.AddComponent<PulseEffect>() as PulseEffect;
+        pulseEffect = gameObject.AddComponent<PulseEffect>();
 
         // Subscribed in Awake so this form's slots come before any set added later from Init.
         SubscribeOrderUpdates(orderedElements, null);
