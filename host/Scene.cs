@@ -432,7 +432,7 @@ namespace Host
 			Set(scroll, "parentForm", map.transform);
 			map.mapScrollController = scroll;
 
-			GameObject[] pages = new GameObject[37];
+			GameObject[] pages = new GameObject[Defines.NumOfPages];
 			for (int p = 0; p < pages.Length; p++)
 			{
 				int first = levels.GetFirstLevelOfPack(p);

@@ -53,12 +53,12 @@ public class AppearenceController : MonoBehaviour
 		{
 			_type = value;
 			// Type 4 shows the bucket and type 3 the flower; any other type hides both.
-			bool hasBucket = _type == 4;
+			bool hasBucket = _type == (int)ElementType.Bucket;
 			if (Bucket != null)
 				Bucket.SetActive(hasBucket);
 
 			if(Flower != null)
-			Flower.SetActive(_type == 3);
+			Flower.SetActive(_type == (int)ElementType.Sunflower);
 		}
 	}
 
@@ -69,7 +69,7 @@ public class AppearenceController : MonoBehaviour
 		{
 			if (_subtype != value)
 			{
-				if (_type == 0)
+				if (_type == (int)ElementType.Regular)
 				{
 					ResetAnimation();
 				}

@@ -121,7 +121,7 @@ public class BbmspHelper : MonoBehaviour
     {
         yield return new WaitForSeconds(0.5f);
         connectionResult = -1;
-        if(CheckBBMConnection() != 4 && CheckBBMConnection() != 0)
+        if(CheckBBMConnection() != BBMSP_ACCESS_BLOCKED_BY_USER && CheckBBMConnection() != BBMSP_ACCESS_ALLOWED)
         {
             StartConnection();
         }
@@ -279,7 +279,7 @@ public class BbmspHelper : MonoBehaviour
         int count = 0;
 
 
-        if (CheckBBMConnection() != 0)
+        if (CheckBBMConnection() != BBMSP_ACCESS_ALLOWED)
         {
             return count;
         }

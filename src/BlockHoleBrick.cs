@@ -2,7 +2,7 @@ public class BlockHoleBrick : MosaicBrick {
 
     public BlockHoleBrick() : base(ElementType.BlockHoleBrick) {
         this.MosaicModel = MosaicModelEnum.M17;
-        flags = 16;
+        flags = (int)BrickFlag.StopFruitFalling;
     }
 
     /// <summary>

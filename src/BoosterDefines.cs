@@ -37,7 +37,7 @@ public class BoosterDefines
         pr.Add(BoosterType.CleanUp, 14);
         pr.Add(BoosterType.CrackEggs, 17);
         // Shovel on start is priced far above every other booster in this table.
-        pr.Add(BoosterType.ShovelOnStart, 250);
+        pr.Add(BoosterType.ShovelOnStart, Defines.shovelBeansPrice);
 
 
         prices = pr;

@@ -33,7 +33,7 @@ public class Bucket : GrownEnemy
         // resets to Blue instead of dying.
         if ((int)Color < 0)
         {
-            for (var i = 0; i < 4; i++)
+            for (var i = 0; i < Defines.WaterFromBucket; i++)
                 _fruitField.SpawnBonus(Position, ElementType.Regular, ColorFF.Blue);
             Color = ColorFF.Blue;
         }

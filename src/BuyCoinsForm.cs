@@ -36,7 +36,7 @@ public class BuyCoinsForm : Form, IShopWindow
 	private const bool betaTesting = false;
     private bool getPriceRunning = false;
     private const string payedOnceKey = "payedOnce";
-	public string[] formattedPrices = new string[5];
+	public string[] formattedPrices = new string[Defines.coinsPackNum];
 
 	void Awake()
 	{
@@ -113,7 +113,7 @@ public class BuyCoinsForm : Form, IShopWindow
 
     IEnumerator GetPrices()
     {
-        for (int i = 0; i < 5; i++)
+        for (int i = 0; i < Defines.coinsPackNum; i++)
         {
             string price = formattedPrices[i];
             string productName = productPrefix + i;

@@ -159,7 +159,7 @@ public class DisplayFruit : DisplayElement
     protected virtual void TurnComponetsOff()
     {
         if (layers.Length > 0)
-            layers[0].sprite = null;
+            layers[BODY_LAYER].sprite = null;
         ValueText = string.Empty;
         if (valueBG != null)
             valueBG.SetActive(false);

@@ -12,7 +12,7 @@ public class ExtraMovesBooster: AbstractBooster {
     }
 
     protected override void StartBooster() {
-        GameController.Instance.AddMoves(5);
+        GameController.Instance.AddMoves(Defines.ExtraMovesCount);
     }
 
 	public override string GetBlankName() {return "booster_b";}

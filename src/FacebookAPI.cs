@@ -363,7 +363,7 @@ public class FacebookAPI : MonoBehaviour
                 // the flag, so the reward is given only once.
                 if (OneTimeLoginRewardAvailable())
                 {
-                    CoinsManager.Coins += 20;
+                    CoinsManager.Coins += Defines.coinsForFBConnect;
                     PPManager.DeactivateDisposableBool(loginRewardKey);
                     GAMessageManager.OnUniqueUserLoginToFacebook();
                 }
@@ -455,7 +455,7 @@ public class FacebookAPI : MonoBehaviour
                 // timestamp is updated on every successful post, so posting more often does not
                 // build up rewards.
                 if (ExtraLivesForPostAvailable())
-                    LivesCounter.CurrLives += 2;
+                    LivesCounter.CurrLives += Defines.livesForFBPost;
                 eventTimer.LastEvent = PPManager.SetLastEventTime(LAST_POST_TIME_KEY, DateTime.UtcNow);
                 Debug.Log("_fbPost");
                 MessageForm.ShowMessage(FbPost, string.Empty);

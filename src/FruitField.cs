@@ -235,7 +235,7 @@ public class FruitField : CustomGameField
                                 var el = set[i];
                                 int type; int value; bool dirt;
                                 LogicFruit.Decode(el, out type, out value, out value, out dirt);
-                                if(type == 10 || type == 15 || type == 2 || type == 6 || type == 7 || type ==19 || type == 21)
+                                if(type == (int)ElementType.GrassSeed || type == (int)ElementType.Rocket || type == (int)ElementType.Bonus || type == (int)ElementType.SuperFruit || type == (int)ElementType.Parachute || type == (int)ElementType.HaySeed || type == (int)ElementType.SunFlowerSeed)
                                 {
                                     Utils.MultipleRemoveAtIndex(set, chances, i);
                                     i--;
@@ -363,7 +363,7 @@ public class FruitField : CustomGameField
             LogicFruit.Decode(code, out type, out subtype, out value, out dirty);
 
             IEnumerable<GamePosition> elements;
-            if (type == 15)
+            if (type == (int)ElementType.Rocket)
                 elements = GameController.Instance.gameField.GetElementsMatchingCriteria(element => element.ElementType == ElementType.Rocket);
             else
                 elements = GameController.Instance.gameField.GetElementsMatchingCriteria(element => (int)element.ElementType == type && (int)element.Color == subtype);

@@ -277,7 +277,7 @@ public class GameController : MonoBehaviour
     public void BuyOutGame()
     {
         // Buying out adds five moves and resumes play from the player phase.
-        AddMoves(5);
+        AddMoves(Defines.movesAfterBuyContinue);
         StartPlayerPhase();
         GuiManager.Instance.guiPlayerForm.ShowLivesGoldPanel(false);
     }

@@ -1619,13 +1619,13 @@ public class GameField : MonoBehaviour, IMoveable
 					i--;
 					continue;
 				}
-				lSheep.Animator.SetInteger( Sheep.State, 4 );
+				lSheep.Animator.SetInteger( Sheep.State, (int)SheepState.Jumping );
 				FruitField.SetElement( bonus.Position, null );
 				targetBrick.IsTargetForSheep = true;
 				bonus.Acceleration = 1f;
 				SoundManager.Instance.PlaySheep();
 			}
-			else if ( bonus.Color == ColorFF.Blue && targetVeggie.Value > 1 && gameRules.levelSettings.VictoryConditions[0].OrderedIndex(40002)==-1 )
+			else if ( bonus.Color == ColorFF.Blue && targetVeggie.Value > 1 && gameRules.levelSettings.VictoryConditions[0].OrderedIndex(LevelSettings.Ve)==-1 )
 			{
 				targetVeggie.Value = 1;
 			}
@@ -2007,7 +2007,7 @@ public class GameField : MonoBehaviour, IMoveable
 			int i = 1;
 			while (IsPosInView(i*mHit.Position + center))
 			{
-				var newhit= new Hit(mHit.Type, i * mHit.Position + center, i * 0.12f + mHit.Delay, false, false); //local position
+				var newhit= new Hit(mHit.Type, i * mHit.Position + center, i * Defines.MatchXAdditionalDelay + mHit.Delay, false, false); //local position
 				newhit.Damage = mHit.Damage;
 				newhit.Match = mHit.Match;
 				if (newhit.Match == null)
@@ -2062,7 +2062,7 @@ public class GameField : MonoBehaviour, IMoveable
 
 	public void SpawnHeroModeBonuses()
 	{
-		for ( int i = 0; i < 5; i++ )
+		for ( int i = 0; i < Defines.HeroModeBonuses; i++ )
 		{
 			Vector3 source = GuiManager.Instance.guiPlayerForm.BonusSource[i];
 			FruitField.SpawnBonus( GamePosition.Empty, ElementType.Bonus, ColorFF.None, source );

@@ -57,7 +57,7 @@ public class GateButton : Button
             }
             // Once all 3 keys are in, the gate stays tappable only while the previous level is
             // open and the set's first level is still locked.
-            if (GetNumOfKeysOnLevelset(LevelSet) == 3)
+            if (GetNumOfKeysOnLevelset(LevelSet) == maxKeys)
             {
                 if (LevelsController.IsLevelOpened(LevelSet-1) && !LevelsController.IsLevelOpened(LevelSet))
                 {
@@ -108,13 +108,13 @@ public class GateButton : Button
         {
             OpenGateAndMakeCurrent(levelset);
             SetNumOfKeysOnLevelset(levelset, maxKeys);
-            if (levelset < 505)
+            if (levelset < Defines.LevelsBeforeChange)
             {
-                levelset = levelset + 15;
+                levelset = levelset + Defines.LevelsOnPackBefore505;
             }
             else
             {
-                levelset = levelset + 20;
+                levelset = levelset + Defines.LevelsOnPackAfter505;
             }
         }
     }

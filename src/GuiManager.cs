@@ -207,12 +207,12 @@ public class GuiManager : MonoBehaviour
 		{
 			// The bonus amounts shown on the labels are set here in code: 2 lives for a post and
 			// 20 gold for connecting.
-			livesForFBPostLabel.text = 2.ToString();
+			livesForFBPostLabel.text = Defines.livesForFBPost.ToString();
 		}
 
 		foreach (var goldForFBConnectLabel in goldForFBConnectLabels)
 		{
-			goldForFBConnectLabel.text = 20.ToString();
+			goldForFBConnectLabel.text = Defines.coinsForFBConnect.ToString();
 		}
 	}
 	

@@ -87,7 +87,7 @@ public class LevelsController : MonoBehaviour
 
         // 37 map pages, numbered 0..36. The clamp in MapForm and the pack formulas depend on this
         // count.
-        scrollController.Populate(37, prefab);
+        scrollController.Populate(Defines.NumOfPages, prefab);
     }
 
     public GameType GetLevelType(int lvl)
@@ -156,17 +156,17 @@ public class LevelsController : MonoBehaviour
     {
         // Levels 40, 55, and so on up to 505 are followed by gates, then every 20th level after
         // 505. Level 40 itself counts because 0 % 15 is 0.
-        if (level < 40)
+        if (level < Defines.FirstPackLevels)
         {
             return false;
         }
-        else if (level <= 505)
+        else if (level <= Defines.LevelsBeforeChange)
         {
-            return (level - 40) % 15 == 0;
+            return (level - Defines.FirstPackLevels) % Defines.LevelsOnPackBefore505 == 0;
         }
         else
         {
-            return (level - 505) % 20 == 0;
+            return (level - Defines.LevelsBeforeChange) % Defines.LevelsOnPackAfter505 == 0;
         }
     }
 
@@ -183,20 +183,20 @@ public class LevelsController : MonoBehaviour
             default:
                 // Packs 3..33 hold 15 levels each starting at 41; pack 34 and above start at 506
                 // in steps of 20. For example, pack 4 starts at 56.
-                if (packIndex < 34)
+                if (packIndex < Defines.PacksWith15Levels)
                 {
-                    return 40 + (15 * (packIndex - 3)) + 1;
+                    return Defines.FirstPackLevels + (Defines.LevelsOnPackBefore505 * (packIndex - 3)) + 1;
                 }
                 else
                 {
-                    return 505 + (20 * (packIndex - 34)) + 1;
+                    return Defines.LevelsBeforeChange + (Defines.LevelsOnPackAfter505 * (packIndex - Defines.PacksWith15Levels)) + 1;
                 }
         }
     }
 
     public int GetLevelPack(int level)
     {
-        if (level <= 40)
+        if (level <= Defines.FirstPackLevels)
         {
             if (level <= 13)
             {
@@ -211,15 +211,15 @@ public class LevelsController : MonoBehaviour
                 return 2;
             }
         }
-        else if (level <= 505)
+        else if (level <= Defines.LevelsBeforeChange)
         {
             // For example, level 41 gives 3 + floor(0/15) = 3 and level 55 gives 3; level 56 gives
             // 4.
-            return 3 + (int)Math.Floor((level - 40 - 1f) / 15);
+            return 3 + (int)Math.Floor((level - Defines.FirstPackLevels - 1f) / Defines.LevelsOnPackBefore505);
         }
         else
         {
-            return 34 + (int)Math.Floor((level - 505 - 1f) / 20);
+            return Defines.PacksWith15Levels + (int)Math.Floor((level - Defines.LevelsBeforeChange - 1f) / Defines.LevelsOnPackAfter505);
         }
     }
 

@@ -77,7 +77,7 @@ public class LivesForm : Form {
 	{
 		// At 5 lives there is nothing to wait for, so the reminder is turned off whatever the
 		// toggle says.
-		if (LivesCounter.CurrLives == 5)
+		if (LivesCounter.CurrLives == LivesCounter.maxLives)
 		{
 			NotificationsController.DisableMaxLivesNotification();
 		}

@@ -325,7 +325,7 @@ public abstract class LogicBrick:LogicElement
     public virtual bool BlockingHit(Hit hit)
     {
         // State bit 1 makes echo and MatchX hits stop at this tile.
-        if ((state & 1) != 0)
+        if ((state & (int)BrickState.Frozen) != 0)
         {
             if (hit.Type == HitType.EchoHit || hit.Type == HitType.MatchXEffect)
             {

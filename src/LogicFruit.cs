@@ -49,7 +49,7 @@ public class LogicFruit : LogicElement
         {
             // The setter clamps to LockedValue..10 and raises OnValueChanged only when the clamped
             // value actually differs.
-            value = Mathf.Clamp(value,LockedValue,10);
+            value = Mathf.Clamp(value,LockedValue,Defines.MaxElementValue);
             if (_value != value)
                 SetValueWithoutRestriction(value);
         }

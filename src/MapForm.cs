@@ -183,7 +183,7 @@ public class MapForm : FocusedForm, ILivesGoldPanel
     private void LivesButtonClicked()
     {
         // With 5 lives or more, the lives form does not open.
-        if (LivesCounter.CurrLives < 5)
+        if (LivesCounter.CurrLives < LivesCounter.maxLives)
         {
             GuiManager guiManager = GuiManager.Instance;
             guiManager.ShowFormInFront(guiManager.LivesForm, this);

@@ -255,7 +255,7 @@ public class OrderedElement : MonoBehaviour
     /// </summary>
     private void CreateRocket()
     {
-        GameObject orig = GameController.Instance.gameField.prefabs[5].gameObject;
+        GameObject orig = GameController.Instance.gameField.prefabs[FruitFactory.RocketIndex].gameObject;
         Rocket = Instantiate(orig, transform.position, Quaternion.identity) as GameObject;
         GameController.Instance.gameField.FruitField.Factory.RemoveFromPool(Rocket);
         Rocket.transform.parent = transform;
@@ -269,7 +269,7 @@ public class OrderedElement : MonoBehaviour
 
     private void CreateSpider()
     {
-        GameObject origSpider = GameController.Instance.gameField.prefabs[2].gameObject;
+        GameObject origSpider = GameController.Instance.gameField.prefabs[FruitFactory.SpiderIndex].gameObject;
         Spider = Instantiate(origSpider, transform.position, Quaternion.identity) as GameObject;
         GameController.Instance.gameField.FruitField.Factory.RemoveFromPool(Spider);
         Spider.transform.parent = transform;
@@ -283,7 +283,7 @@ public class OrderedElement : MonoBehaviour
 
     private void CreateSheep()
     {
-        GameObject orig = GameController.Instance.gameField.prefabs[6].gameObject;
+        GameObject orig = GameController.Instance.gameField.prefabs[FruitFactory.SheepIndex].gameObject;
         Sheep = Instantiate(orig, transform.position, Quaternion.identity) as GameObject;
         GameController.Instance.gameField.FruitField.Factory.RemoveFromPool(Sheep);
         Sheep.transform.parent = transform;
@@ -292,7 +292,7 @@ public class OrderedElement : MonoBehaviour
 
     private void CreateFirefly()
     {
-        GameObject orig = GameController.Instance.gameField.prefabs[8].gameObject;
+        GameObject orig = GameController.Instance.gameField.prefabs[FruitFactory.FireflyIndex].gameObject;
         Firefly = Instantiate(orig, transform.position, Quaternion.identity) as GameObject;
         GameController.Instance.gameField.FruitField.Factory.RemoveFromPool(Firefly);
         Firefly.transform.parent = transform;
@@ -301,7 +301,7 @@ public class OrderedElement : MonoBehaviour
 
     private void CreateShell()
     {
-        GameObject orig = GameController.Instance.gameField.prefabs[10].gameObject;
+        GameObject orig = GameController.Instance.gameField.prefabs[FruitFactory.ShellIndex].gameObject;
         Shell = Instantiate(orig, transform.position, Quaternion.identity) as GameObject;
         GameController.Instance.gameField.FruitField.Factory.RemoveFromPool(Shell);
         Shell.transform.parent = transform;

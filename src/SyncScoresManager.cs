@@ -319,7 +319,7 @@ public class SyncScoresManager : MonoBehaviour
             int start = startLevel;
             if (start <= 0) start = 1;
 
-            for (int i = start; i <= 565; i++)
+            for (int i = start; i <= LevelsController.MaxLevel; i++)
             {
                 if (LevelsController.GetStars(i) > 0)
                 {

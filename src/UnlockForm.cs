@@ -76,7 +76,7 @@ public class UnlockForm : Form
         LocalizationManager.Instance.UpdateTextMeshPro(_askFriends, LocalizationKeys.AskFriends1);
         LocalizationManager.Instance.UpdateTextMeshPro(_askFriends2, LocalizationKeys.AskFriends1);
         // Opens when all keys are collected or the wait time has passed.
-        if (NumOfKeysOnCurrentGate == 3 || timer.TimeExceeded(false) > 0)
+        if (NumOfKeysOnCurrentGate == maxKeys || timer.TimeExceeded(false) > 0)
         {
             // Passing false also unlocks the set, so showing the form in this state unlocks it.
             SetTimerRelativeThings(false, LocalizationManager.Instance.GetStringByKey(LocalizationKeys.CongratulationsNextPackOpened), new Vector3(0, 31, -1));
@@ -122,7 +122,7 @@ public class UnlockForm : Form
         }
         // Full keys are written before OpenLevel and the redraw, so the gate already reads as
         // full.
-        NumOfKeysOnCurrentGate = 3;
+        NumOfKeysOnCurrentGate = maxKeys;
 
         LevelsController.I.OpenLevel(CurrLevelSet);
         GuiManager.Instance.guiMapForm.mapScrollController.Redraw();
@@ -142,11 +142,11 @@ public class UnlockForm : Form
         }
 
         // Returns true only when the gate was not already full, so a replay gives no second key.
-        if (GateButton.GetNumOfKeysOnLevelset(gateLevel) != 3)
+        if (GateButton.GetNumOfKeysOnLevelset(gateLevel) != maxKeys)
         {
             GateButton.OpenGateAndMakeCurrent(gateLevel);
             // This writes through CurrLevelSet as it stands after the call above.
-            NumOfKeysOnCurrentGate = 3;
+            NumOfKeysOnCurrentGate = maxKeys;
             return true;
         }
 

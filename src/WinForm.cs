@@ -70,7 +70,7 @@ public class WinForm : Form
         labelMoreLevelsComing.SetActive(false);
 
         // Checked before the open-level test, so level 565 never gets Next.
-        if (level == 565)
+        if (level == LevelsController.MaxLevel)
         {
             btnAction.gameObject.SetActive(false);
             labelMoreLevelsComing.SetActive(true);

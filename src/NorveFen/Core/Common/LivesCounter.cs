@@ -22,7 +22,7 @@ public class LivesCounter : MonoBehaviour {
             // When a full stock of 5 drops to 4, the refill timer restarts from now. The stored
             // event time is cleared to default.
             if (value == 4) {
-                if (currLives == 5) {
+                if (currLives == maxLives) {
                     timer.LastEvent = DateTime.UtcNow;
                     PPManager.SetLastEventTime(TimeType.Lives, new DateTime());
                 }
