@@ -6,7 +6,7 @@ public abstract class AlphaEffect : Effect {
 
     private SpriteRenderer[] sprites;
     private TextMeshPro[] textMeshes;
-    protected Color iterator = new Color(0, 0, 0, 0);
+    protected Color currentColor = new Color(0, 0, 0, 0);
 
     public AlphaEffect(EffectInfo info) : base(info)
     { }
@@ -39,9 +39,9 @@ public abstract class AlphaEffect : Effect {
 
     public virtual void SetAlpha(float value)
     {
-        // The alpha is tracked in iterator rather than read back from renderers, so all children
+        // The alpha is tracked in currentColor rather than read back from renderers, so all children
         // move in step.
-        iterator.a = value;
+        currentColor.a = value;
         foreach (SpriteRenderer sprite in sprites)
         {
             sprite.color = new Color(sprite.color.r, sprite.color.g, sprite.color.b, value);
@@ -93,18 +93,18 @@ public class BlinkEffect : AlphaEffect
 			// time does not accumulate.
 			while(true)
 			{
-				while(iterator.a > lowerAlpha)
+				while(currentColor.a > lowerAlpha)
 				{
-					SetAlpha(iterator.a - speed * Time.deltaTime);
+					SetAlpha(currentColor.a - speed * Time.deltaTime);
 					yield return null;
 				}
 				
 				SetAlpha(lowerAlpha);
 				yield return null;
 				
-				while(iterator.a < upperAlpha)
+				while(currentColor.a < upperAlpha)
 				{
-					SetAlpha(iterator.a + speed * Time.deltaTime);
+					SetAlpha(currentColor.a + speed * Time.deltaTime);
 					yield return null;
 				}
 				
@@ -210,9 +210,9 @@ public class FadeEffect : AlphaEffect
 			
 			// Stops once the remaining gap is within one frame's step, then EndEffect snaps to the
 			// end value. Example: speed 2 at 60 fps gives about 0.033 per frame.
-			while(Mathf.Abs(endAlpha - iterator.a) > speed * Time.deltaTime)
+			while(Mathf.Abs(endAlpha - currentColor.a) > speed * Time.deltaTime)
 			{
-				float new_val = iterator.a + direction * speed * Time.deltaTime;
+				float new_val = currentColor.a + direction * speed * Time.deltaTime;
 				SetAlpha(new_val);
 				yield return null;
 			}

@@ -19,22 +19,22 @@ public class Combination
 	public List<GamePosition> GetHintElements()
 	{
 		List<GamePosition> list = new List<GamePosition>();
-		int num = 2;
+		int hintedMatches = 2;
 		// Two Match3 matches of different colours hint only the first match, so the hint shows one
 		// move rather than two crossed lines.
 		if (Matches[0] != null && Matches[0].Type == MatchType.Match3 && Matches[1] != null && Matches[1].Type == MatchType.Match3 && Matches[0].Sample.Color != Matches[1].Sample.Color)
 		{
-			num = 1;
+			hintedMatches = 1;
 		}
-		for (int i = 0; i < num; i++)
+		for (int i = 0; i < hintedMatches; i++)
 		{
 			if (Matches[i] != null)
 			{
 				List<GamePosition> positions = Matches[i].Positions;
 				// Regular matches leave out their last position, and the swapped-in piece from the
 				// other half of the pair is added instead; booster matches keep every position.
-				int num2 = ((Matches[i].Type == MatchType.OnfieldBoosterMatch) ? positions.Count : (positions.Count - 1));
-				for (int j = 0; j < num2; j++)
+				int positionsToAdd = ((Matches[i].Type == MatchType.OnfieldBoosterMatch) ? positions.Count : (positions.Count - 1));
+				for (int j = 0; j < positionsToAdd; j++)
 				{
 					list.Add(positions[j].CreateCopy());
 				}
@@ -96,14 +96,12 @@ public class Combination
 	{
 		string text = string.Empty;
 		text += "SwitchPair:\n";
-		GamePosition[] switchPair = SwitchPair;
-		foreach (GamePosition gamePosition in switchPair)
+		foreach (GamePosition gamePosition in SwitchPair)
 		{
 			text = text + gamePosition + "\n";
 		}
 		text += "Matches:\n";
-		Match[] matches = Matches;
-		foreach (Match match in matches)
+		foreach (Match match in Matches)
 		{
 			if (match != null)
 			{

@@ -39,9 +39,7 @@ public class EventTimer
     /// </summary>
     public int TimeExceeded(bool updateLastEvent = true)
     {
-        var date = DateTime.UtcNow;
-        var min = LastEvent;
-        var span = date - min;
+        var span = DateTime.UtcNow - LastEvent;
 
         var num = span.Ticks / rate.Ticks;
         var n = num > maxExceededNum ? maxExceededNum : (int)Math.Truncate((double)num);

@@ -194,8 +194,8 @@ public class FacebookAPI : MonoBehaviour
     public static void Post()
 	{
         GuiManager.Instance.LoadingForm.Show();
-		var roomId = Defines.UniversalLink;
-		FB.Feed(string.Empty, roomId, Defines.GameName, " ", Defines.GameDescriptionFB, Defines.PictureLink, string.Empty, string.Empty, string.Empty, string.Empty, null, PostCallback);
+		var link = Defines.UniversalLink;
+		FB.Feed(string.Empty, link, Defines.GameName, " ", Defines.GameDescriptionFB, Defines.PictureLink, string.Empty, string.Empty, string.Empty, string.Empty, null, PostCallback);
     }
 
     private static void StartPostCallbackStub()

@@ -246,23 +246,22 @@ public class FruitField : CustomGameField
                         var randfuit = GetRandomElements(set, chances);
                         foreach(var elcode in randfuit){
                             elCode = elcode;
-                            int length = 0;
-                            int height = 0;
+                            int verticalCount = 0;
+                            int horizontalCount = 0;
                             foreach (var direction in GamePosition.Direct4)
                             {
                                 int tmpDirCount = CheckDirectionForSameType(direction, pos, elCode);
-                                // Up and Down have x == 0, so length sums the vertical neighbours
-                                // and height the horizontal ones.
+                                // Up and Down have x == 0.
                                 if(direction.x == 0)
-                                    length += tmpDirCount;
+                                    verticalCount += tmpDirCount;
                                 else
-                                    height += tmpDirCount;
+                                    horizontalCount += tmpDirCount;
                             }
 
                             // Both sides are summed, so A ? A also gives 2: placing A would
                             // complete three in a row. That kind is dropped (the draw removes it
                             // from set) and the next draw is tried. The last remaining kind is kept anyway.
-                            if(set.Count > 1 && (length >= 2 || height >=2)){
+                            if(set.Count > 1 && (verticalCount >= 2 || horizontalCount >=2)){
                                 continue;
                             }
                             
@@ -462,10 +461,10 @@ public class FruitField : CustomGameField
                 f.Clear();
                 SetElement(pos, bonus);
                 ((GrownEnemy)bonus.LogicFruit).alreadyDamaged = false;
-                var batCtrl = bonus.AppearenceController.GetComponent<HenAnimationController>();
-                if (batCtrl != null)
+                var henAnimation = bonus.AppearenceController.GetComponent<HenAnimationController>();
+                if (henAnimation != null)
                 {
-                    batCtrl.Flying = false;
+                    henAnimation.Flying = false;
                 }
                 break;
             case ElementType.Frog:

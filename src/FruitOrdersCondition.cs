@@ -29,13 +29,12 @@ public class FruitOrdersCondition : VictoryCondition
 	{
 		get
 		{
-			int num = 0;
-			int[] currValues = _currValues;
-			foreach (int num2 in currValues)
+			int total = 0;
+			foreach (int value in _currValues)
 			{
-				num += num2;
+				total += value;
 			}
-			return num;
+			return total;
 		}
 	}
 
@@ -113,14 +112,14 @@ public class FruitOrdersCondition : VictoryCondition
 
 	private void FormOrder(int orderCode)
 	{
-		int c;
+		int type;
 		int colorInt;
 		int value;
 		bool handcraft;
-		LogicFruit.Decode(orderCode, out c, out colorInt, out value, out handcraft);
+		LogicFruit.Decode(orderCode, out type, out colorInt, out value, out handcraft);
 		// A code whose type the factory does not build as a LogicFruit is skipped and adds nothing
 		// to MaxValue.
-		LogicFruit logicFruit = GameController.Instance.gameField.FruitField.Factory.Create((ElementType)c) as LogicFruit;
+		LogicFruit logicFruit = GameController.Instance.gameField.FruitField.Factory.Create((ElementType)type) as LogicFruit;
 		if (logicFruit == null)
 		{
 			Debug.LogError("el == null!");

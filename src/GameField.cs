@@ -324,19 +324,18 @@ public class GameField : MonoBehaviour, IMoveable
 
 	private void TryCollectPossibleMatch(GamePosition pos, bool ignoreNinja)
 	{
-		var posPair = (DisplayFruit)switchSimulator.GetElement(pos);
-		if ( posPair == null  || !posPair.LogicFruit.CanBeMatched )
+		var fruit = (DisplayFruit)switchSimulator.GetElement(pos);
+		if ( fruit == null  || !fruit.LogicFruit.CanBeMatched )
 			return;
-		var poss = posPair;
 
-		int left = CheckDirectionForSameType(GamePosition.DirLeft, pos, poss, switchSimulator, ignoreNinja);
-		int right = CheckDirectionForSameType(GamePosition.DirRight, pos, poss, switchSimulator, ignoreNinja);
-		int up = CheckDirectionForSameType(GamePosition.DirUp, pos, poss, switchSimulator, ignoreNinja);
-		int down = CheckDirectionForSameType(GamePosition.DirDown, pos, poss, switchSimulator, ignoreNinja);
+		int left = CheckDirectionForSameType(GamePosition.DirLeft, pos, fruit, switchSimulator, ignoreNinja);
+		int right = CheckDirectionForSameType(GamePosition.DirRight, pos, fruit, switchSimulator, ignoreNinja);
+		int up = CheckDirectionForSameType(GamePosition.DirUp, pos, fruit, switchSimulator, ignoreNinja);
+		int down = CheckDirectionForSameType(GamePosition.DirDown, pos, fruit, switchSimulator, ignoreNinja);
 		
 		
 
-		var match = new Match {Sample = posPair.LogicFruit};
+		var match = new Match {Sample = fruit.LogicFruit};
 
 
 

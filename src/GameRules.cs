@@ -234,16 +234,16 @@ public class GameRules {
         // Restrictions that give an empty loss tooltip are skipped, so no blank lines appear.
         string tip = string.Empty;
 
-        string sVictory = string.Empty;
+        string sLoss = string.Empty;
 
         //loss conditions
         foreach (GameRestriction restriction in levelSettings.Restrictions) {
-            sVictory = restriction.GetLossTooltip();
-            if (sVictory != string.Empty) {
+            sLoss = restriction.GetLossTooltip();
+            if (sLoss != string.Empty) {
                 if (tip == string.Empty) {
-                    tip = sVictory;
+                    tip = sLoss;
                 } else {
-                    tip = tip + "\n" + sVictory;
+                    tip = tip + "\n" + sLoss;
                 }
             }
         }

@@ -272,13 +272,13 @@ public class GuiManager : MonoBehaviour
 	
 	public Vector2 GetGuiSize()
 	{
-		Vector2 _local;
-		_local = new Vector2();
-		_local.y = this.MainCamera.orthographicSize * 2 ;
+		Vector2 size;
+		size = new Vector2();
+		size.y = this.MainCamera.orthographicSize * 2 ;
 		// The width follows the screen aspect. Example: orthographic size 5 on 1920x1080 gives 10
 		// tall by about 17.8 wide.
-		_local.x = _local.y * Screen.width / Screen.height;
-		return _local;
+		size.x = size.y * Screen.width / Screen.height;
+		return size;
 	}
 
 	#endregion

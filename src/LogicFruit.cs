@@ -334,9 +334,9 @@ public class LogicFruit : LogicElement
             }
 
             int count = 1;
-            bool netCatHit = hit.Type == HitType.MatchHit;
+            bool isMatchHit = hit.Type == HitType.MatchHit;
 
-            if (netCatHit)
+            if (isMatchHit)
             {
                 count += 4;
             }
@@ -345,7 +345,7 @@ public class LogicFruit : LogicElement
             Hit selfHit = new Hit(HitType.Chpock, Position, 0.15f, false, false);
             int ci = 0;
             hits[ci++] = selfHit;
-            if (netCatHit)
+            if (isMatchHit)
             {
                 foreach (GamePosition pos in GamePosition.Direct4)
                 {
@@ -459,8 +459,7 @@ public class LogicFruit : LogicElement
     public virtual bool IsTargetEligible(LogicFruit el)
     {
         // Only regular pieces and bombs of a different colour can be struck.
-        bool e0 = (el.ElementType == ElementType.Regular || el.ElementType == ElementType.Bomb) && (el.Color != Color);
-        return e0;
+        return (el.ElementType == ElementType.Regular || el.ElementType == ElementType.Bomb) && (el.Color != Color);
     }
 
     public bool IsSimilar(int otherCode)

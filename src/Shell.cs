@@ -62,7 +62,7 @@ public class Shell : LogicFruit
             case 1:
                 _state = 2;
                 // Opening starts the open idle loop on the display piece.
-                ShellFruit.StartCoroutine(OnSeedIdleState());
+                ShellFruit.StartCoroutine(OnOpenIdleState());
                 break;
             case 2:
                 _state = 3;
@@ -109,7 +109,7 @@ public class Shell : LogicFruit
         return false;
     }
 
-    public IEnumerator OnSeedIdleState()
+    public IEnumerator OnOpenIdleState()
     {
         // The loop runs only while the shell is open; the state is checked again after every wait,
         // so closing it ends the loop.

@@ -34,7 +34,7 @@ public class TractorOnFieldBooster : OnFieldBooster
 		var add = isHorisontal ? GamePosition.DirUp : GamePosition.DirRight;
 
 		const float perCellDelay = 0.1f;
-		var horizontalTractors = new List<List<GamePosition>>
+		var tractorLines = new List<List<GamePosition>>
 		{
 			gameField.GetLineOfElements(Position, on).ToList(),
 			gameField.GetLineOfElements(Position + add, on).ToList(),
@@ -42,7 +42,7 @@ public class TractorOnFieldBooster : OnFieldBooster
 		};
 
 		var hits = new List<Hit>();
-		foreach (var tractor in horizontalTractors)
+		foreach (var tractor in tractorLines)
 		{
 			// Delay grows 0.1 s per cell so each line is cleared in sequence, e.g. the third cell
 			// is hit at 0.3 s.
