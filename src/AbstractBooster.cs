@@ -77,8 +77,7 @@ public abstract class AbstractBooster {
     // string for GUI:
     public string GetRestoreTime() {
         if (eventTimer != null && Count == 0 && eventTimer.TimeLeft > EventTimer.zeroTime) {
-            var result = eventTimer.TimeLeftTillHours;
-            return result;
+            return eventTimer.TimeLeftTillHours;
         }
         return string.Empty;
     }
@@ -88,8 +87,7 @@ public abstract class AbstractBooster {
         if (eventTimer != null && Count == 0) {
             // Fraction of the restore period still remaining, 1 just after depletion falling to 0;
             // e.g. 3 of 12 hours left gives 0.25.
-            var result = (float)eventTimer.TimeLeft.Ticks / (float)restoreTime.Ticks;
-            return result;
+            return (float)eventTimer.TimeLeft.Ticks / (float)restoreTime.Ticks;
         }
         return 0;
     }

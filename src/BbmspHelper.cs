@@ -296,9 +296,7 @@ public class BbmspHelper : MonoBehaviour
 
 	public static string GetSelfID()
 	{
-        string self = string.Empty;
-       
-        return self;
+        return string.Empty;
 
     }
 

@@ -45,8 +45,7 @@ public class BricksField:CustomGameField
 
     public virtual LogicBrick GetBrickElement(GamePosition pos)
     {
-        LogicBrick res = (LogicBrick)GetElement(pos);
-        return res;
+        return (LogicBrick)GetElement(pos);
     }
 
     /// <summary>

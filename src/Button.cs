@@ -283,9 +283,7 @@ public class Button : MonoBehaviour
             return true;
         }
 
-        bool ret = Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
-
-        return ret;
+        return Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
 	}
 	
 	

@@ -86,8 +86,7 @@ public class ContactManager : MonoBehaviour
         {
             if (outboxRequests[i].EqualsToOutbox(ID, message))
             {
-                bool time = TimeExceeded(outboxRequests[i].timeStamp);
-                return time;
+                return TimeExceeded(outboxRequests[i].timeStamp);
             }
         }
 

@@ -37,7 +37,6 @@ public class EffectInfo {
 	/// </summary>
 	public static EffectInfo FadeEffectInfo (float transitionSpeed, float startValue, float endValue, Transform applyTo = null)
 	{
-		EffectInfo info = new EffectInfo(transitionSpeed, startValue, endValue, applyTo);
-		return info;
+		return new EffectInfo(transitionSpeed, startValue, endValue, applyTo);
 	}
 }

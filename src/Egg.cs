@@ -40,8 +40,7 @@ public class Egg : GrownEnemy
         {
             SoundManager.Instance.PlayEggCrack();
         }
-        var result = hit.Type == HitType.Strike || hit.Type == HitType.JesusHit || evolutionLastFrame;
-        return result;
+        return hit.Type == HitType.Strike || hit.Type == HitType.JesusHit || evolutionLastFrame;
     }
 
     protected virtual void PlayCollectedSound()

@@ -101,8 +101,7 @@ public class FacebookAPI : MonoBehaviour
     {
         get
         {
-            var res = PPManager.GetBool(WAS_CONNECTED_ONCE_KEY, false);
-            return res;
+            return PPManager.GetBool(WAS_CONNECTED_ONCE_KEY, false);
         }
 
         private set
@@ -382,9 +381,7 @@ public class FacebookAPI : MonoBehaviour
 
     public static bool OneTimeLoginRewardAvailable()
     {
-        var res = PPManager.DisposableBoolActive(loginRewardKey);
-
-        return res;
+        return PPManager.DisposableBoolActive(loginRewardKey);
     }
 
     private static void GetFriends()
@@ -467,8 +464,7 @@ public class FacebookAPI : MonoBehaviour
 
     public static bool ExtraLivesForPostAvailable()
     {
-        var res = eventTimer.TimeExceeded(false) > 0;
-        return res;
+        return eventTimer.TimeExceeded(false) > 0;
     }
     #endregion
 

@@ -54,10 +54,8 @@ public class GameField : MonoBehaviour, IMoveable
 			else
 			{
 				var newPos = CalcWorldPosition( value, -10f );
-				var fenceTransform = Fence.transform;
 				var pos = new Vector3( newPos.x / transform.localScale.x, newPos.y / transform.localScale.y, newPos.z / transform.localScale.z );
 				Fence.transform.localPosition = pos;
-				fenceTransform.localPosition = pos;
 			}
 		}
 	}
@@ -2033,9 +2031,7 @@ public class GameField : MonoBehaviour, IMoveable
 		{
 			from.y = to.y = center.y;
 		}
-		var result = GetElementsMatchingCriteria(null, GamePosition.RangeInclusive(from, to));
-
-		return result;
+		return GetElementsMatchingCriteria(null, GamePosition.RangeInclusive(from, to));
 	}
 
 	public void OnValueChanged( LogicFruit el, int delta )

@@ -268,8 +268,7 @@ public class GameRules {
         // matches, including when LevelType is None.
         foreach (var condition in levelSettings.VictoryConditions) {
             if (condition.GetGameType() == LevelType) {
-                float progress = condition.GetLevelProgress();
-                return progress;
+                return condition.GetLevelProgress();
             }
         }
 
@@ -279,9 +278,7 @@ public class GameRules {
     public float GetStarsProgress() {
         foreach (var condition in levelSettings.VictoryConditions) {
             if (condition.GetGameType() == LevelType) {
-                float progress = condition.GetStarsProgress();
-
-                return progress;
+                return condition.GetStarsProgress();
             }
         }
 

@@ -85,8 +85,7 @@ public class LevelButton : Button
 
     public UnityEngine.Vector2 GetGlobalPosition()
     {
-        UnityEngine.Vector3 pos = transform.position;
-        return pos;
+        return transform.position;
     }
 
 

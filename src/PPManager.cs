@@ -175,14 +175,12 @@ public class PPManager
 
     public static int GetDailyBonusStartDate()
     {
-        var date = PlayerPrefs.GetInt(DailyBonusStartDate);
-        return date;
+        return PlayerPrefs.GetInt(DailyBonusStartDate);
     }
 
     public static int GetDailyBonusLastDate()
     {
-        var date = PlayerPrefs.GetInt(DailyBonusLastDate);
-        return date;
+        return PlayerPrefs.GetInt(DailyBonusLastDate);
     }
 
     /// <summary>

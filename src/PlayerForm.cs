@@ -367,9 +367,7 @@ public class PlayerForm : FocusedForm
 
     public Vector3 GetOrderPanelPosition(int index)
     {
-        var pos = orderedElements[index].transform.position;
-
-        return pos;
+        return orderedElements[index].transform.position;
     }
 
     public void ShowWinMessage(string msg)

@@ -63,8 +63,7 @@ public class SectorProgressManager : MonoBehaviour {
 
 	protected float CalcPercents()
 	{
-		float v = (SectorMax * iValue / MaxValue);
-		return v;
+		return (SectorMax * iValue / MaxValue);
 	}
 
 	public void SetSeparators(float []separators)

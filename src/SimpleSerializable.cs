@@ -24,9 +24,7 @@ public abstract class SimpleSerializable
             }
         }
 
-        string result = sb.ToString();
-
-        return result;
+        return sb.ToString();
     }
 
     public bool TryDeserialize(string str)

@@ -35,8 +35,7 @@ public class UnlockForm : Form
         {
             // 0 means no level set has been chosen. UnlockCurrLevelSet then picks the level after
             // the last opened one.
-            int res = PlayerPrefs.GetInt(CURR_LEVEL_SET_KEY, 0);
-            return res;
+            return PlayerPrefs.GetInt(CURR_LEVEL_SET_KEY, 0);
         }
         set
         {
@@ -52,8 +51,7 @@ public class UnlockForm : Form
         {
             // Reads and writes the gate selected by CurrLevelSet, so changing CurrLevelSet changes
             // which gate this refers to.
-            var res = GateButton.GetNumOfKeysOnLevelset(CurrLevelSet);
-            return res;
+            return GateButton.GetNumOfKeysOnLevelset(CurrLevelSet);
         }
         set
         {

@@ -118,10 +118,8 @@ public class LivesCounter : MonoBehaviour {
         } else {
             // Example with 2 lives: now plus the time left on the current timer plus two full
             // refill periods for lives 4 and 5.
-            var time = new DateTime(DateTime.Now.Ticks + timer.TimeLeft.Ticks +
+            return new DateTime(DateTime.Now.Ticks + timer.TimeLeft.Ticks +
                                     (Defines.lifeAddRate.Ticks * (maxLives - CurrLives - 1)));
-
-            return time;
         }
     }
 

@@ -51,8 +51,7 @@ namespace Assets.Scripts.GameLogic.Selectores
         public override bool Success()
         {
             int count = GetCount();
-            bool success = count >= MinCount && count <= MaxCount;
-            return success;
+            return count >= MinCount && count <= MaxCount;
         }
 
         protected override void AddElementInternal( GamePosition selectionElement ) {
