@@ -345,9 +345,6 @@ public class FacebookAPI : MonoBehaviour
 	{
         Debug.Log("LoginCallback");
         Debug.Log("Login callback text: " + result.Text + " error: " + result.Error);
-		// Both of these are set before the error check, so a failed sign-in still marks the
-		// account as connected once.
-		WasConnectedOnce = true;
 		SelfId = FB.UserId;
         if (result.Error != null)
         {
@@ -358,6 +355,7 @@ public class FacebookAPI : MonoBehaviour
         {
             if (FB.IsLoggedIn)
             {
+                WasConnectedOnce = true;
                 // The first successful interactive sign-in grants 20 coins and then deactivates
                 // the flag, so the reward is given only once.
                 if (OneTimeLoginRewardAvailable())

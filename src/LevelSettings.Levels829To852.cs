@@ -276,7 +276,7 @@ public partial class LevelSettings
 		Width = 8;
 		Height = 8;
 		SpawnSet = new[] { Ye, Or, Bl, Gr };
-		ChancesOfAppearing = new[] { 25, 25, 24, 25, 1 };
+		ChancesOfAppearing = new[] { 25, 25, 25, 25 };
 		VictoryConditions.Add (new FruitOrdersCondition (new[] { 30080, 651, 656, 655 }));
 		Restrictions.Add (new MovesRestriction (32));
 		DefineStars (pas, 150, 200);

@@ -89,11 +89,9 @@ public class LogicFruit : LogicElement
         IsTargetForHen = false;
         IsTargetForFrog = false;
         Color = ColorFF.None;
-        // LockedValue is still the old value at this point, so the clamp can leave Value above 1
-        // when LockedValue was higher; LockedValue is reset only afterwards.
+        LockedValue = 1;
         Value = 1;        
         OnDestroy = null;
-        LockedValue = 1;
     }
 
     public void Disable()

@@ -516,6 +516,17 @@ public class AllLevelsTests : HostTest
 		}));
 	}
 
+	/// <summary>FruitField draws SpawnSet by ChancesOfAppearing index for index, so a level (837, past the map) gives one weight a piece.</summary>
+	[Fact]
+	public void LevelsWeighEachPieceOfTheirSpawnSet()
+	{
+		Assert.Empty(StartEach(new[] { 837 }, () =>
+		{
+			LevelSettings level = GameRules.Instance.levelSettings;
+			return level.ChancesOfAppearing.Length == level.SpawnSet.Length;
+		}));
+	}
+
 	/// <summary>Starts each level through the game's own start of play up to the player's turn, runs the check there, and lists what failed.</summary>
 	private List<string> StartEach(IEnumerable<int> levels, Func<bool> atTurn = null)
 	{

@@ -171,6 +171,11 @@ public class FacebookTests : HostTest
 		Play(true);
 		Assert.Contains("text Label: Log in", Do("wait 2|tap ShowMenu|look"));
 		Assert.False(FB.IsLoggedIn);
+
+		// A sign-in that fails is not saved as connected, so the next start tries none.
+		File.WriteAllText(annFile, "{\"name\":\"Ann\"}");
+		Do("tap btnFB|wait 1");
+		Assert.Equal(0, PlayerPrefs.GetInt("FB_was_connected_once", 0));
 	}
 
 	public override void Dispose()
